@@ -1,0 +1,41 @@
+using Refit;
+
+namespace VelviVel.Models.Requests
+{
+	/// <summary>
+	/// The defaults differ from GetContentsParameters: here both flags are "false" unless the
+	/// caller changes them.
+	/// </summary>
+	public class GetMyGolfParameters
+	{
+		/// <summary>
+		/// The page of results to return
+		/// </summary>
+		[AliasAs("page")]
+		public int Page { get; set; }
+
+		/// <summary>
+		/// The number of items per page to return
+		/// </summary>
+		[AliasAs("count")]
+		public int Count { get; set; }
+
+		/// <summary>
+		/// Specifies whether to return article body fields with the index payload
+		/// ?full_data=true  //returns full article bodies
+		/// ?full_data=false   //returns just the article headers
+		/// </summary>
+		[AliasAs("full_data")]
+		public string HasFullData { get; set; } = "false";
+
+		/// <summary>
+		/// Specifies whether deep links are included in the response
+		/// Accepted Values:
+		/// null - include deeplinks in response
+		/// "true" - only include items that have deep links(same as null)
+		/// "false" - only include items that don't have deeplinks
+		/// </summary>
+		[AliasAs("deeplinks")]
+		public string HasDeepLinks { get; set; } = "false";
+	}
+}

@@ -1,0 +1,9 @@
+namespace CalvaVio.Forms.Data.Analytics.Args
+{
+    /// <summary>
+    /// Carries no fields beyond the navigation state from BaseArgs.
+    /// </summary>
+    public class CrashArgs : BaseArgs
+    {
+    }
+}

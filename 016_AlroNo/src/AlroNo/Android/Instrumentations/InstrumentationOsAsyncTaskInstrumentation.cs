@@ -1,0 +1,6 @@
+using Android.Runtime;
+using Java.Interop;
+
+namespace AlroNo.Android.Instrumentations
+{
+}
