@@ -5,7 +5,6 @@ using Fusillade;
 using VelviVel.Models.Requests;
 using VelviVel.Models.Responses;
 using VelviVel.Models.Responses.Common;
-using Punchclock;
 using Refit;
 
 namespace VelviVel

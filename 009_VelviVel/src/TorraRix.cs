@@ -61,17 +61,14 @@ namespace VelviVel
                 // written with their offset, e.g. "…T14:30:00+00:00".
                 jsonSerializerSettings.Converters.Add(new IsoDateTimeConverter
                     { DateTimeStyles = DateTimeStyles.AssumeLocal, DateTimeFormat = "yyyy-MM-ddTHH:mm:sszzz" });
-                var refitSettings = new RefitSettings
-                {
-                    JsonSerializerSettings = jsonSerializerSettings,
-                };
+                var refitSettings = new RefitSettings(new NewtonsoftJsonContentSerializer(jsonSerializerSettings));
 
                 // Shared factory for the priority clients. It gives each client its own HttpClient
                 // on the same base address around the given handler.
                 Func<HttpMessageHandler, IVelviVelRefit> createClient = messageHandler => RestService.For<IVelviVelRefit>(new HttpClient(messageHandler)
                 {
                     BaseAddress = new Uri(BaseUrl)
-                });
+                }, refitSettings);
 
                 // With logging on, every client goes through HttpLoggingHandler. The priority
                 // clients then use that handler as the inner handler in place of the NetCache
@@ -238,6 +235,30 @@ namespace VelviVel
                 };
                 // Always sends through the plain client, whatever priority is passed.
                 return await _api.GetContents(key, getContentsParameters);
+            }
+            catch (Exception e)
+            {
+                SaveExceptionLocation(e);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Makes one request for all the ids together, for countTotal entries in all.
+        /// </summary>
+        public async Task<Feed> GetMyGolfTopContentForAll(IEnumerable<long> myGolfIds, int page, int countTotal = 10,
+            bool? hasFullData = false, bool? hasDeepLinks = false, Priority priority = Priority.Explicit)
+        {
+            try
+            {
+                var parameters = new GetMyGolfParameters
+                {
+                    Page = page,
+                    Count = countTotal,
+                    HasFullData = NullableBoolToString(hasFullData),
+                    HasDeepLinks = NullableBoolToString(hasDeepLinks)
+                };
+                return await API(priority).GetMyGolfContent(myGolfIds.ToArray(), parameters);
             }
             catch (Exception e)
             {
@@ -480,10 +501,11 @@ namespace VelviVel
 
         /// <summary>
         /// Caller attributes fill in the calling member, file and line, so the rethrown exception
-        /// shows where it was caught. Data.Add throws if a key is already present on the exception.
+        /// shows where it was caught. An exception already tagged by a nested call keeps its tags.
         /// </summary>
         private void SaveExceptionLocation(Exception exception, [CallerMemberName] string memberName = "", [CallerFilePath] string sourceFilePath = "", [CallerLineNumber] int sourceLineNumber = 0)
         {
+            if (exception.Data.Contains("Base URL")) return;
             exception.Data.Add("Base URL", BaseUrl);
             exception.Data.Add("Member Name", memberName);
             exception.Data.Add("Source File Path", sourceFilePath);

@@ -15,7 +15,7 @@ namespace GarvaNix
         /// </summary>
         public RemoteConfigService(string configURL)
         {
-            remoteConfigAPI = RestService.For<IRemoteConfigRefitAPI>(configURL);
+            remoteConfigAPI = RestService.For<IRemoteConfigRefitAPI>(configURL, new RefitSettings(new NewtonsoftJsonContentSerializer()));
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading.Tasks;
 using Fusillade;
-using BelveTec.Logging;
+using VelviVel.Logging;
 using BelveTec.Models.App;
 using BelveTec.Models.Extensions;
 using BelveTec.Models.Groupers;
@@ -18,6 +18,7 @@ using TELRATEC.Scoring.Common.Contracts.GolfEventContracts;
 using TELRATEC.Scoring.Common.Contracts.StatContracts;
 using TELRATEC.Scoring.Common.Models;
 using GolfEvent = BelveTec.Models.App.GolfEvent;
+using AirTime = BelveTec.Models.App.AirTime;
 
 namespace BelveTec
 {
@@ -69,7 +70,7 @@ namespace BelveTec
                 SaveApiTimeZones(platform);
 
                 Func<HttpMessageHandler, IBelveTecRefit> createClient = null;
-                var refitSettings = new RefitSettings();
+                var refitSettings = new RefitSettings(new NewtonsoftJsonContentSerializer());
 
                 // The shared factory for the three rate-limited clients. Each one gets the same
                 // Accept and Basic auth headers as the explicit client.
@@ -85,7 +86,7 @@ namespace BelveTec
 					client.DefaultRequestHeaders.Accept.Add(mediaTypeHeader);
 					client.DefaultRequestHeaders.Authorization = authHeader;
 
-					return RestService.For<IBelveTecRefit>(client);
+					return RestService.For<IBelveTecRefit>(client, refitSettings);
 				};
 
                 if (printHttpLog)
@@ -689,6 +690,7 @@ namespace BelveTec
             Scores,
             Surnames,
             TeeTimes,
+            Favorites,
         }
 
         #endregion

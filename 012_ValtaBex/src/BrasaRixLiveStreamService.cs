@@ -47,11 +47,11 @@ namespace ValtaBex
             // set here because RestService.For with an HttpClient does not take a URL.
             Func<HttpMessageHandler, IBrasaRixLiveStreamAPIRefit> createClient = messageHandler =>
                 RestService.For<IBrasaRixLiveStreamAPIRefit>(new HttpClient(messageHandler)
-                { BaseAddress = new Uri(baseUrl) });
+                { BaseAddress = new Uri(baseUrl) }, new RefitSettings(new NewtonsoftJsonContentSerializer()));
 
             // This client is created at once, while the priority clients are created only on first
             // use. A malformed baseUrl fails here during construction.
-            api = RestService.For<IBrasaRixLiveStreamAPIRefit>(baseUrl);
+            api = RestService.For<IBrasaRixLiveStreamAPIRefit>(baseUrl, new RefitSettings(new NewtonsoftJsonContentSerializer()));
 
             // Lazy keeps these clients from being built until API asks for that priority. After
             // that, every call reuses the same instance.

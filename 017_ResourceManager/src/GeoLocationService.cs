@@ -16,7 +16,7 @@ namespace ResourceManager
             return RestService.For<IGeoLocationLoaderRefit>(new HttpClient()
             {
                 BaseAddress = new Uri(url)
-            });
+            }, new RefitSettings(new NewtonsoftJsonContentSerializer()));
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ResourceManager
                 return RestService.For<IResourceLoaderRefit>(new HttpClient()
             {
                 BaseAddress = new Uri(url)
-            });
+            }, new RefitSettings(new NewtonsoftJsonContentSerializer()));
         }       
     }
 }

@@ -35,7 +35,7 @@ namespace TagboardApi
             httpClient.DefaultRequestHeaders.Add("tgb-api-key", apiKey);
             httpClient.DefaultRequestHeaders.Add("tgb-user-key", apiUser);
 
-            _api = RestService.For<ITagboardAPIRefit>(httpClient);
+            _api = RestService.For<ITagboardAPIRefit>(httpClient, new RefitSettings(new NewtonsoftJsonContentSerializer()));
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace TheTakeAPI
             _deviceId = deviceId;
             _baseUrl = baseUrl;
             HttpClient apiClient = new HttpClient { BaseAddress = new Uri(baseUrl) };
-            _api = Refit.RestService.For<ITheTakeAPIRefit>(apiClient);
+            _api = Refit.RestService.For<ITheTakeAPIRefit>(apiClient, new Refit.RefitSettings(new Refit.NewtonsoftJsonContentSerializer()));
         }
 
         public async System.Threading.Tasks.Task<CheckShoppable> CheckShoppable(string contentId, string contentIdSource = "calvavio")

@@ -18,7 +18,7 @@ namespace ManifestLoaders
             // A malformed url throws UriFormatException here, before any request is made.
             client = new HttpClient { BaseAddress = new Uri(url) };
 
-            api = RestService.For<IManifestLoaderRefit>(client);
+            api = RestService.For<IManifestLoaderRefit>(client, new RefitSettings(new NewtonsoftJsonContentSerializer()));
 
             return api;
         }

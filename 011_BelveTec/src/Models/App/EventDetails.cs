@@ -19,6 +19,35 @@ namespace BelveTec.Models.App
 		
         public EventDetails() { }
 
+        public EventDetails(TELRATEC.Scoring.Common.Models.GolfEvent golfEvent)
+        {
+            Id = golfEvent.Key;
+            Name = golfEvent.Name;
+            Logo = golfEvent.TournamentLogo;
+            IsMajor = golfEvent.Major;
+            Status = FormatEventStatus(golfEvent);
+            StartDate = golfEvent.StartDate;
+            EndDate = golfEvent.EndDate;
+            DateSummary = FormatDateSummary(StartDate, EndDate);
+            Purse = FormatPurse(golfEvent.Purse, golfEvent.CurrencyISO, golfEvent.CurrencySymbol);
+            HasPurse = !string.IsNullOrEmpty(Purse);
+            GolfClubs = golfEvent.GolfClubs ?? new List<GolfClub>();
+            GolfClubsSummary = FormatGolfClubsAndLocationSummary(GolfClubs);
+            DefendingChampion = golfEvent.DefendingChampionName;
+            Synopsis = golfEvent.Synopsis;
+            CutLinePosition = golfEvent.CutLinePosition;
+            CutLineScore = golfEvent.CutLineScore;
+            TotalRounds = golfEvent.Rounds;
+
+            var leaderboard = golfEvent.Leaderboard;
+            if (leaderboard?.RoundStatus != null)
+            {
+                EventStatus = leaderboard.RoundStatus;
+                CurrentRound = leaderboard.RoundStatus.CurrentRound;
+                RoundStatus = FormatRoundStatus(golfEvent, leaderboard);
+            }
+        }
+
         public int Id { get; set; }
         public string Name { get; set; }
         public Uri Logo { get; set; }

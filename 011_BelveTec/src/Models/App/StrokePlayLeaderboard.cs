@@ -4,6 +4,7 @@ using System.Linq;
 using BelveTec.Models.Comparers;
 using BelveTec.Models.Converters;
 using TELRATEC.Scoring.Common.Models;
+using GolfEventModel = TELRATEC.Scoring.Common.Models.GolfEventModel;
 
 namespace BelveTec.Models.App
 {

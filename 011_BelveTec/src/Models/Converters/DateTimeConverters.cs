@@ -2,7 +2,7 @@ namespace BelveTec.Models.Converters
 {
     using System;
 
-    using ObveFenService;
+    using static BelveTec.ObveFenService;
 
     public static class DateTimeConverters
     {

@@ -2,14 +2,14 @@ namespace BelveTec.Models.Converters
 {
     using System;
     using System.Globalization;
-    using ObveFenService;
+    using static BelveTec.ObveFenService;
 
     public static class TimeSpanConverter
     {
         /// <summary>
         /// Returns null on empty, unparsable-split or any exception instead of throwing.
         /// </summary>
-        public static DateTimeOffset? EasternTimeSpanToTimeZone(string easternTimeStr, TimeZoneInfo localTimeZoneInfo)
+        public static DateTimeOffset? EasternTimeSpanToTimeZone(this string easternTimeStr, TimeZoneInfo localTimeZoneInfo)
         {
             DateTimeOffset? localTeeTime;
 
@@ -50,7 +50,7 @@ namespace BelveTec.Models.Converters
             return localTeeTime;
         }
 
-        public static DateTimeOffset UniversalTimeSpanToTimeZone(string utcTimeSpanStr, TimeZoneInfo timeZoneInfo)
+        public static DateTimeOffset UniversalTimeSpanToTimeZone(this string utcTimeSpanStr, TimeZoneInfo timeZoneInfo)
         {
             // On a failed parse utcOffset stays at DateTimeOffset.MinValue and is converted
             // anyway.

@@ -2,7 +2,7 @@ namespace BelveTec.Models.Extensions
 {
     using System;
 
-    using ObveFenService;
+    using static BelveTec.ObveFenService;
 
     /// <summary>
     /// Produces the sort text the service expects for active events.
@@ -19,6 +19,8 @@ namespace BelveTec.Models.Extensions
                     return "surname";
                 case ActiveEventSortType.Scores:
                     return "score";
+                case ActiveEventSortType.Favorites:
+                    return "favorites";
                 default:
                     // Any new enum value must be added here or calls will throw.
                     throw new ArgumentOutOfRangeException("ActiveEventSortType", sortType, "Unrecognized ActiveEventSortType");
