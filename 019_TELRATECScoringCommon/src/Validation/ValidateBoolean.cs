@@ -6,8 +6,8 @@ using System.Net.Http;
 namespace TELRATEC.Scoring.Common.Validation
 {
     /// <summary>
-    /// Reads a request boolean from JSON and accepts only null, a string that Boolean.Parse
-    /// understands, or the integers 0 and 1.
+    /// Reads a request boolean from JSON and accepts only null, a JSON boolean, a string that
+    /// Boolean.Parse understands, or the integers 0 and 1.
     /// </summary>
     public class ValidateBoolean : JsonConverter
     {
@@ -29,7 +29,7 @@ namespace TELRATEC.Scoring.Common.Validation
             // A JSON null becomes false, so a missing value and an explicit null read the same.
             if (token.Type == JTokenType.Null)
                 return false;
-            else if (token.Type == JTokenType.String)
+            else if (token.Type == JTokenType.String || token.Type == JTokenType.Boolean) // the app's own requests send JSON booleans
                 return Boolean.Parse(token.ToString());
             else if (token.Type == JTokenType.Integer)
             {
