@@ -4,13 +4,14 @@ using VelviVel.Models.Responses.Common;
 using BelveTec.Models.App;
 using CalvaVio.Forms.Data.Analytics.Args;
 using CalvaVio.Forms.Data.DataServices;
-using CalvaVio.Forms.Data.DataServices.GCGolfIdService;
+using static CalvaVio.Forms.Data.DataServices.GCGolfIdService;
 using CalvaVio.Forms.Data.Messaging;
 using CalvaVio.Forms.Data.Models;
 using Microsoft.AppCenter.Analytics;
 using TELRATEC.Scoring.Common.Models;
 using Xamarin.Forms;
 using Environment = CalvaVio.Forms.Data.DataServices.Environment;
+using GolfEvent = BelveTec.Models.App.GolfEvent;
 
 namespace CalvaVio.Forms.Data.Analytics
 {
@@ -437,7 +438,7 @@ namespace CalvaVio.Forms.Data.Analytics
                 case EventScoringType.MedalPlay:
                     result = "MedalPlay";
                     break;
-                case EventScoringType.StablefordPlay:
+                case EventScoringType.Stableford:
                     result = "StablefordPlay";
                     break;
             }
@@ -508,22 +509,22 @@ namespace CalvaVio.Forms.Data.Analytics
             var contentType = "";
             switch (content.ContentType)
             {
-                case ContentType.Article:
+                case ContentType.article:
                     contentType = "Article";
                     break;
-                case ContentType.Gallery:
+                case ContentType.gallery:
                     contentType = "Gallery";
                     break;
-                case ContentType.TvSchedule:
+                case ContentType.tvSchedule:
                     contentType = "TV Schedule";
                     break;
-                case ContentType.Video:
+                case ContentType.video:
                     contentType = kVideo;
                     break;
-                case ContentType.Leaderboard:
+                case ContentType.leaderboard:
                     contentType = kLeaderboard;
                     break;
-                case ContentType.ExternalLink:
+                case ContentType.external:
                     contentType = "External Link";
                     break;
                 default:

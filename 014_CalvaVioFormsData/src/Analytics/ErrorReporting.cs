@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using BelveTec.Models.Response;
 using CalvaVio.Forms.Data.Analytics.Args;
+using CalvaVio.Forms.Data.Messaging;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
 using Xamarin.Forms;
@@ -16,6 +16,18 @@ namespace CalvaVio.Forms.Data.Analytics
         public static void ProcessErrorMessage(ErrorArgs args)
         {
             SendErrorMessageToAppCenter(args);
+        }
+
+        /// <summary>
+        /// A warning carries no exception: it goes to App Center as an event and to IADBMobile as
+        /// a breadcrumb, both named after MessageType.Warning.
+        /// </summary>
+        public static void ProcessErrorMessage(WarningArgs args)
+        {
+            var data = new Dictionary<string, string> { { "warning", args.Warning } };
+
+            Microsoft.AppCenter.Analytics.Analytics.TrackEvent(MessageType.Warning.ToString(), data);
+            DependencyService.Get<IADBMobile>().TrackNewRelicBreadCrumb(MessageType.Warning.ToString(), data);
         }
 
         private static void SendErrorMessageToAppCenter(ErrorArgs args)

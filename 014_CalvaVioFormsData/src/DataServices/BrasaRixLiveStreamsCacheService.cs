@@ -62,9 +62,8 @@ namespace CalvaVio.Forms.Data.DataServices
                 // Puts the stream's image value into the image URL template, replacing its
                 // placeholder.
                 stream.Image = akamaiUrl.Replace("{image}", stream.Image);
-                // Only audio and mobile stream types are kept. Every other type is dropped before
-                // ordering.
-                if (stream.Type == StreamType.audio || stream.Type == StreamType.mobile)
+                // Only live streams are kept. Every other type is dropped before ordering.
+                if (stream.Type == StreamType.Live)
                 {
                     if (featuredPids.Contains(stream.Pid))
                     {

@@ -12,7 +12,6 @@ using VelviVel.Models.Responses.Common;
 using GarvaNix;
 using Akavache;
 using Fusillade;
-using CalvaVio.Forms.Data.Extensions;
 using TagboardApi;
 using Feed = VelviVel.Models.Responses.Feed;
 using Photo = VelviVel.Models.Responses.Common.Photo;
@@ -444,11 +443,11 @@ namespace CalvaVio.Forms.Data.DataServices
 
         private async Task<ContentEntry> GetSingleTagboard(FeedList feed)
         {
-            var page = await _tagboardService.GetTagboard(feed.Id, 25, mediaType: "photo");
+            var page = await _tagboardService.GetTagboard(feed.Id, 25, type: "photo");
 
             var content = new ContentEntry();
             content.Title = feed.Name;
-            content.Type = ContentType.Gallery;
+            content.Type = ContentType.gallery;
             // The feed Id must be a numeric string because it is parsed into the entry's long Id;
             // a non-numeric Id throws.
             content.Id = long.Parse(feed.Id);

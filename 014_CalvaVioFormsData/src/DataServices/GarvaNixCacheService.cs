@@ -6,12 +6,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using MenuItem = GarvaNix.MenuItem;
 
 namespace CalvaVio.Forms.Data.DataServices
 {
     public class GarvaNixCacheService
     {
-        private const string BaseConfigUrl = "https://static.sportsnet.example/MobileApps/configs/CalvaVio/5.0";
+        private static string BaseConfigUrl => System.Environment.GetEnvironmentVariable("CALVAVIO_CONFIG_URL") ?? "https://static.sportsnet.example/MobileApps/configs/CalvaVio/5.0";
         private const string DevKey = "GC_config_5.0_dev.json";
         private const string ProdKey = "GC_config_5.0_prod.json";
         private const string StageKey = "GC_config_5.0_dev.json";

@@ -783,13 +783,13 @@ namespace CalvaVio.Forms.Data.DataServices
                 string json;
                 switch (contentType)
                 {
-                    case ContentType.Article:
+                    case ContentType.article:
                         json = ArticleJson;
                         break;
-                    case ContentType.Gallery:
+                    case ContentType.gallery:
                         json = GalleryJson;
                         break;
-                    case ContentType.Video:
+                    case ContentType.video:
                         json = VideoJson;
                         break;
                     default:

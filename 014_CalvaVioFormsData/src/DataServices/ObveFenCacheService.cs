@@ -13,7 +13,10 @@ using BelveTec.Models.App;
 using TELRATEC.Scoring.Common.Contracts;
 using TELRATEC.Scoring.Common.Models;
 using Xamarin.Essentials;
-using Environment = CalvaVio.Forms.Data.Models.Environment;
+using Environment = CalvaVio.Forms.Data.DataServices.Environment;
+using GolfEvent = BelveTec.Models.App.GolfEvent;
+using AirTime = BelveTec.Models.App.AirTime;
+using GolfStatModel = TELRATEC.Scoring.Common.Models.GolfStatModel;
 using Xamarin.Forms;
 
 namespace CalvaVio.Forms.Data.DataServices

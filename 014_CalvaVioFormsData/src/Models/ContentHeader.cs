@@ -116,13 +116,13 @@ namespace CalvaVio.Forms.Data.Models
                 switch (contentElement.Type)
                 {
                     // These types return an empty header with Id 0.
-                    case ContentType.Unknown:
-                    case ContentType.Golfer:
-                    case ContentType.Tournament:
+                    case ContentType.unknown:
+                    case ContentType.golfer:
+                    case ContentType.tournament:
                         return;
-                    case ContentType.Article:
-                    case ContentType.Video:
-                    case ContentType.Schedule:
+                    case ContentType.article:
+                    case ContentType.video:
+                    case ContentType.schedule:
                         if (!contentElement.Nid.HasValue || !contentElement.PublishedDate.HasValue)
                         {
                             return;
@@ -132,7 +132,7 @@ namespace CalvaVio.Forms.Data.Models
                         break;
                     // Widgets skip the Id and timestamp checks, so they map with Id 0 and a
                     // default Timestamp.
-                    case ContentType.Widget:
+                    case ContentType.widget:
                         break;
                     default:
                         // An enum value not listed above lands in the catch below and is reported,

@@ -57,7 +57,7 @@ namespace CalvaVio.Forms.Data.Models
         internal static ContentEntry ValidateContentEntry(ContentEntry entry)
         {
             if (entry?.Id is null ||
-                entry.Type == ContentType.Unknown || 
+                entry.Type == ContentType.unknown || 
                 string.IsNullOrEmpty(entry.Title) ||
                 entry.PublishedDate is null ||
                 entry.Thumbnail?.Uri is null)

@@ -4,10 +4,9 @@ using System.Diagnostics.CodeAnalysis;
 using VelviVel.Models.Responses;
 using GarvaNix;
 using BelveTec.Models.App;
-using CalvaVio.Forms.Data.Common.Enums;
 using CalvaVio.Forms.Data.Models;
-using TELRATEC.Scoring.Common.Enums;
 using TELRATEC.Scoring.Common.Models;
+using GolfEvent = BelveTec.Models.App.GolfEvent;
 
 namespace CalvaVio.Forms.Data.Models
 {

@@ -22,7 +22,7 @@ namespace CalvaVio.Forms.Data.Models
 			Image = stream.Image;
 			Title = stream.Title;
 
-			IsLive = Stream.Type == StreamType.LIVE;
+			IsLive = Stream.Type == StreamType.Live;
 		}
 
 

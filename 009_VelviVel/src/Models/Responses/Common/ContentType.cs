@@ -33,6 +33,13 @@ namespace VelviVel.Models.Responses.Common
 		/// The converter never produces these two values when reading.
 		/// </summary>
 		videoLead = 7,
-		livevideo = 8
+		livevideo = 8,
+		/// <summary>
+		/// Home page element kinds the app maps (ContentHeader); the converter does not read them.
+		/// </summary>
+		golfer = 9,
+		tournament = 10,
+		schedule = 11,
+		widget = 12
 	};
 }
