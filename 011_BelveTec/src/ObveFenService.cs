@@ -110,9 +110,9 @@ namespace BelveTec
 				}
 				else
 				{
-					// The explicit client built from the URL alone carries no Accept or
-					// Authorization header, unlike the logging branch and the prioritized clients.
-					_api = RestService.For<IBelveTecRefit>(baseUrl, refitSettings);
+					// The explicit client carries the same Accept and Authorization headers as the
+					// logging branch and the prioritized clients.
+					_api = createClient(new HttpClientHandler());
 
 					// Outside logging mode, each priority goes through its own Fusillade NetCache
 					// handler wrapped in rate limiting at that priority.
