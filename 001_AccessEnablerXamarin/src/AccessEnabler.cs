@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using Com.Adobe.Nortezo.Accessenabler.Api;
-using Com.Adobe.Nortezo.Accessenabler.Exceptions;
-using Com.Adobe.Nortezo.Accessenabler.Utils;
 using AccessEnablerXamarin;
 using Com.Adobe.Nortezo.Accessenabler.Models;
 using Java.Lang;
 using AccessEnableriOSSDK = Com.Adobe.Nortezo.Accessenabler.Api.AccessEnabler;
 using System.Linq;
-using Java.Util;
 
 namespace AccessEnablerXamarin
 {

@@ -536,9 +536,9 @@ namespace AccessEnablerXamarin
 
 
                 ConcurrencyService.CMResult result =  await concurrencyService.CreateSession(Mvpd.Id, upstreamId);
-            // Only CM_MEDIA_SESSION_NOT_FOUND blocks playback; any other result goes on to
-            // authorization.
-            if (result != ConcurrencyService.CMResult.CM_MEDIA_SESSION_NOT_FOUND)
+            // Only NotAuthorized (the stream limit, 409) blocks playback; any other result goes on
+            // to authorization.
+            if (result != ConcurrencyService.CMResult.NotAuthorized)
             {
                 CheckAuthZ(requestor, mediaResource);
             }

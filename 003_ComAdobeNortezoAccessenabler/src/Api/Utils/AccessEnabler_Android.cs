@@ -223,7 +223,7 @@ namespace Com.Adobe.Nortezo.Accessenabler.Api.Utils.Android {
 
 		// Metadata.xml XPath constructor reference: path="package[@name='com.adobe.nortezo.accessenabler.api.utils.android']/class[@name='CustomTabGetAuthN']/constructor[@name='CustomTabGetAuthN' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CustomTabGetAuthN () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CustomTabGetAuthN () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java side created the object and the runtime is only
 			// building its managed peer. In that case no second Java instance may be created.

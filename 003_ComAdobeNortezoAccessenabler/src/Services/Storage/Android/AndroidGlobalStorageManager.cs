@@ -12,7 +12,7 @@ namespace Com.Adobe.Nortezo.Accessenabler.Services.Storage.Android
 	/// overrides a member.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/adobe/nortezo/accessenabler/services/storage/android/AndroidGlobalStorageManager", DoNotGenerateAcw=true)]
-	public class AndroidGlobalStorageManager : global::Com.Adobe.Nortezo.Accessenabler.Services.Storage.Android.AbstractStorageManager {
+	public class AndroidGlobalStorageManager : global::Com.Adobe.Nortezo.Accessenabler.Services.Storage.AbstractStorageManager {
 		/// <summary>
 		/// Holds the delegate once it is built, so registration reuses it and it stays reachable
 		/// for as long as Java may call through it.

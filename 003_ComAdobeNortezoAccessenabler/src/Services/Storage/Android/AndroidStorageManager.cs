@@ -11,7 +11,7 @@ namespace Com.Adobe.Nortezo.Accessenabler.Services.Storage.Android
 	/// calls into managed overrides.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/adobe/nortezo/accessenabler/services/storage/android/AndroidStorageManager", DoNotGenerateAcw=true)]
-	public class AndroidStorageManager : global::Com.Adobe.Nortezo.Accessenabler.Services.Storage.Android.AbstractStorageManager {
+	public class AndroidStorageManager : global::Com.Adobe.Nortezo.Accessenabler.Services.Storage.AbstractStorageManager {
 		/// <summary>
 		/// Cached so the delegate is built once and stays reachable while Java may call through it.
 		/// </summary>

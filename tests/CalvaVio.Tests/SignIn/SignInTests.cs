@@ -1,0 +1,137 @@
+using System.Collections.Concurrent;
+using System.Linq;
+using AccessEnablerXamarin;
+using Xunit;
+
+namespace CalvaVio.Tests.SignIn
+{
+    /// <summary>
+    /// The TV-provider sign-in chain as the app joins it: NorteZoManager (005) -> AccessEnabler
+    /// (001) -> the JNI binding (003) -> the Java side of the SDK, and back through
+    /// DelegateImpl. NorteZoManager is one per process, so these run one after another.
+    /// </summary>
+    [Collection("SignIn")]
+    public class SignInTests : IClassFixture<SignInHost>
+    {
+        const string Resource = "<rss><channel><title>live</title></channel></rss>";
+
+        readonly SignInHost host;
+        readonly NorteZoManager manager;
+
+        public SignInTests(SignInHost host)
+        {
+            this.host = host;
+            manager = host.Manager;
+            host.Reset();
+        }
+
+        [Fact]
+        public void SignInWithPickedProviderShowsItsLoginAndSignsIn()
+        {
+            Assert.False(manager.GetAuthStatus());
+            while (host.Apm.LoginUrls.TryDequeue(out _)) { }
+            while (host.Apm.Tracking.TryDequeue(out _)) { }
+
+            var login = host.NextLogin(e => e.IsLoggedIn);
+            manager.SetSelectedMVPD(new MVPD { Id = "Fiber_East" });
+            var signedIn = SignInHost.Wait(login);
+
+            Assert.Equal(SignInHost.Requestor, signedIn.RequestorId);
+            Assert.True(manager.GetAuthStatus());
+            Assert.Contains(host.Apm.LoginUrls, url => url.Contains("mvpd_id=Fiber_East") && url.Contains("requestor_id=" + SignInHost.Requestor));
+            // The authentication tracking event carries the viewer's id, kept as GUID.
+            SignInHost.Eventually(() => host.Apm.Tracking.Any(t => t.Event == 0 && t.Data[0] == "true"));
+            Assert.Equal(host.Apm.Tracking.First(t => t.Event == 0 && t.Data[0] == "true").Data[2], manager.GUID);
+
+            // On a later start the app knows no provider yet: the SDK names the signed-in one.
+            manager.Mvpd = null;
+            manager.GetAuthentication();
+            SignInHost.Eventually(() => manager.Mvpd != null);
+            Assert.Equal("Fiber_East", manager.Mvpd.Id);
+            Assert.Equal("East Fiber", manager.Mvpd.DisplayName);
+        }
+
+        [Fact]
+        public void TokenForResourceWhenSignedIn()
+        {
+            host.SignIn("Fiber_East");
+
+            var token = host.NextToken();
+            manager.GetAuthToken(SignInHost.Requestor, Resource);
+            var answer = SignInHost.Wait(token);
+
+            Assert.False(answer.IsError);
+            Assert.Equal(Resource, answer.Resource);
+            Assert.False(string.IsNullOrEmpty(answer.Token));
+        }
+
+        [Fact]
+        public void TokenRequestFailsWhenTheProviderSessionHasEnded()
+        {
+            host.SignIn("Fiber_East");
+            AccessEnabler.Instance.Logout();
+
+            var token = host.NextToken();
+            manager.GetAuthToken(SignInHost.Requestor, Resource);
+            var answer = SignInHost.Wait(token);
+
+            Assert.True(answer.IsError);
+            Assert.Equal("User Not Authenticated Error", answer.Token);
+        }
+
+        [Fact]
+        public void TokenForAnotherRequestorSwitchesRequestorFirst()
+        {
+            host.SignIn("Fiber_East");
+
+            var switched = host.NextLogin(e => e.RequestorId == "other-requestor");
+            var token = host.NextToken();
+            manager.GetAuthToken("other-requestor", Resource);
+
+            Assert.True(SignInHost.Wait(switched).IsLoggedIn);
+            var answer = SignInHost.Wait(token);
+            Assert.False(answer.IsError);
+            Assert.Equal(Resource, answer.Resource);
+        }
+
+        [Fact]
+        public void MetadataGivesHomeStatusAndUpstreamUserId()
+        {
+            host.SignIn("Cable_North");
+            // The token request waits until the user ids have been answered.
+            var token = host.NextToken();
+            manager.GetAuthToken(SignInHost.Requestor, Resource);
+            SignInHost.Wait(token);
+
+            Assert.True(manager.HBA_Status);
+            Assert.False(string.IsNullOrEmpty(manager.UpstreamUserID));
+            // The upstream id wins over the sign-in service's own user id (the GUID).
+            SignInHost.Eventually(() => !string.IsNullOrEmpty(manager.GUID));
+            Assert.NotEqual(manager.GUID, manager.UpstreamUserID);
+        }
+
+        [Fact]
+        public void LogoutSignsOutHereAndAtTheProvider()
+        {
+            host.SignIn("Fiber_East");
+            var events = new ConcurrentQueue<AdobeLoginEventArgs>();
+            AdobeLoginEventHandler record = events.Enqueue;
+            manager.LoginEvent += record;
+
+            manager.Logout();
+            Assert.False(manager.GetAuthStatus());
+            Assert.Null(manager.Mvpd);
+            Assert.Equal("", manager.UpstreamUserID);
+
+            // Asked again after a restart, the SDK too says nobody is signed in; its own
+            // "Logout" answer in between raises no event.
+            var check = host.NextLogin(e => e.RequestorId == SignInHost.Requestor);
+            manager.InitialLoad();
+            Assert.False(SignInHost.Wait(check).IsLoggedIn);
+            manager.LoginEvent -= record;
+
+            Assert.Equal(new[] { (false, ""), (false, SignInHost.Requestor) },
+                events.Select(e => (e.IsLoggedIn, e.RequestorId)).ToArray());
+        }
+    }
+}
