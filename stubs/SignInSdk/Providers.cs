@@ -1,6 +1,6 @@
-// Stand-in data for the TV-provider sign-in SDK: the providers (MVPDs) it offers. The ids must
-// match the provider ids that the stand-in server's MVPD manifests list (premium/standard lists,
-// logos), so align them with stubs/Server/data when that lands.
+// Stand-in data for the TV-provider sign-in SDK: the providers (MVPDs) it offers. The ids and
+// names are those the stand-in server's MVPD manifests list (stubs/Server/data/mvpd.json:
+// premium/standard lists, logos, concurrency).
 namespace SignInSdk
 {
 	public static class Providers
@@ -8,10 +8,10 @@ namespace SignInSdk
 		/// <summary>Id, display name, and whether the provider signs viewers in at home (HBA).</summary>
 		public static readonly (string Id, string DisplayName, bool Hba)[] All =
 		{
-			("Cable_North", "North Cable", true),
-			("Fiber_East", "East Fiber", false),
-			("Satellite_One", "Satellite One", false),
-			("Metro_Telco", "Metro Telco", true),
+			("StandInCable", "Stand-in Cable", true),
+			("StandInFiber", "Stand-in Fiber", true),
+			("StandInSatellite", "Stand-in Satellite", false),
+			("StandInStream", "Stand-in Stream", false),
 		};
 	}
 }

@@ -8,10 +8,11 @@ namespace CalvaVio.Tests.SignIn
     /// <summary>
     /// The TV-provider sign-in chain as the app joins it: NorteZoManager (005) -> AccessEnabler
     /// (001) -> the JNI binding (003) -> the Java side of the SDK, and back through
-    /// DelegateImpl. NorteZoManager is one per process, so these run one after another.
+    /// DelegateImpl. NorteZoManager is one per process, so these run one after another, in one
+    /// collection with the concurrency tests.
     /// </summary>
     [Collection("SignIn")]
-    public class SignInTests : IClassFixture<SignInHost>
+    public class SignInTests
     {
         const string Resource = "<rss><channel><title>live</title></channel></rss>";
 
@@ -33,12 +34,12 @@ namespace CalvaVio.Tests.SignIn
             while (host.Apm.Tracking.TryDequeue(out _)) { }
 
             var login = host.NextLogin(e => e.IsLoggedIn);
-            manager.SetSelectedMVPD(new MVPD { Id = "Fiber_East" });
+            manager.SetSelectedMVPD(new MVPD { Id = "StandInSatellite" });
             var signedIn = SignInHost.Wait(login);
 
             Assert.Equal(SignInHost.Requestor, signedIn.RequestorId);
             Assert.True(manager.GetAuthStatus());
-            Assert.Contains(host.Apm.LoginUrls, url => url.Contains("mvpd_id=Fiber_East") && url.Contains("requestor_id=" + SignInHost.Requestor));
+            Assert.Contains(host.Apm.LoginUrls, url => url.Contains("mvpd_id=StandInSatellite") && url.Contains("requestor_id=" + SignInHost.Requestor));
             // The authentication tracking event carries the viewer's id, kept as GUID.
             SignInHost.Eventually(() => host.Apm.Tracking.Any(t => t.Event == 0 && t.Data[0] == "true"));
             Assert.Equal(host.Apm.Tracking.First(t => t.Event == 0 && t.Data[0] == "true").Data[2], manager.GUID);
@@ -47,14 +48,33 @@ namespace CalvaVio.Tests.SignIn
             manager.Mvpd = null;
             manager.GetAuthentication();
             SignInHost.Eventually(() => manager.Mvpd != null);
-            Assert.Equal("Fiber_East", manager.Mvpd.Id);
-            Assert.Equal("East Fiber", manager.Mvpd.DisplayName);
+            Assert.Equal("StandInSatellite", manager.Mvpd.Id);
+            Assert.Equal("Stand-in Satellite", manager.Mvpd.DisplayName);
+        }
+
+        [Fact]
+        public void ProviderDialogSplitsPremiumAndStandardWithLogos()
+        {
+            while (host.Apm.ProviderLists.TryDequeue(out _)) { }
+
+            // Signed out, authentication asks the viewer to pick a provider.
+            manager.GetAuthentication();
+            SignInHost.Eventually(() => !host.Apm.ProviderLists.IsEmpty);
+            host.Apm.ProviderLists.TryDequeue(out var lists);
+
+            // The served manifests: which list each provider is in, and its logo (the top-bar logo
+            // where there is one, else the picker logo).
+            var logos = host.Server.BaseUrl + "/static/mvpd/";
+            Assert.Equal(new[] { ("StandInCable", logos + "StandInCable_104x60.png"), ("StandInFiber", logos + "StandInFiber_104x60.png") },
+                lists.Premium.Select(m => (m.Id, m.LogoUrl)));
+            Assert.Equal(new[] { ("StandInSatellite", logos + "StandInSatellite_244x120.png"), ("StandInStream", logos + "StandInStream_104x60.png") },
+                lists.Standard.Select(m => (m.Id, m.LogoUrl)));
         }
 
         [Fact]
         public void TokenForResourceWhenSignedIn()
         {
-            host.SignIn("Fiber_East");
+            host.SignIn("StandInCable");
 
             var token = host.NextToken();
             manager.GetAuthToken(SignInHost.Requestor, Resource);
@@ -68,7 +88,7 @@ namespace CalvaVio.Tests.SignIn
         [Fact]
         public void TokenRequestFailsWhenTheProviderSessionHasEnded()
         {
-            host.SignIn("Fiber_East");
+            host.SignIn("StandInStream");
             AccessEnabler.Instance.Logout();
 
             var token = host.NextToken();
@@ -82,11 +102,11 @@ namespace CalvaVio.Tests.SignIn
         [Fact]
         public void TokenForAnotherRequestorSwitchesRequestorFirst()
         {
-            host.SignIn("Fiber_East");
+            host.SignIn("StandInCable");
 
-            var switched = host.NextLogin(e => e.RequestorId == "other-requestor");
+            var switched = host.NextLogin(e => e.RequestorId == "calvavio-events");
             var token = host.NextToken();
-            manager.GetAuthToken("other-requestor", Resource);
+            manager.GetAuthToken("calvavio-events", Resource);
 
             Assert.True(SignInHost.Wait(switched).IsLoggedIn);
             var answer = SignInHost.Wait(token);
@@ -97,7 +117,7 @@ namespace CalvaVio.Tests.SignIn
         [Fact]
         public void MetadataGivesHomeStatusAndUpstreamUserId()
         {
-            host.SignIn("Cable_North");
+            host.SignIn("StandInCable");
             // The token request waits until the user ids have been answered.
             var token = host.NextToken();
             manager.GetAuthToken(SignInHost.Requestor, Resource);
@@ -113,7 +133,7 @@ namespace CalvaVio.Tests.SignIn
         [Fact]
         public void LogoutSignsOutHereAndAtTheProvider()
         {
-            host.SignIn("Fiber_East");
+            host.SignIn("StandInStream");
             var events = new ConcurrentQueue<AdobeLoginEventArgs>();
             AdobeLoginEventHandler record = events.Enqueue;
             manager.LoginEvent += record;
