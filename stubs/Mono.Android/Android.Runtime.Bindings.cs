@@ -1,0 +1,73 @@
+// Stand-in for Android.Runtime (Mono.Android), continued: the JNI surface the push and
+// video-analytics bindings (006, 007, 008) call beyond Android.Runtime.cs. Static fields are
+// read and written on the Java-side stand-in registered for the class (JavaHost.cs).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	public static partial class JNIEnv
+	{
+		static readonly Dictionary<IntPtr, (string Class, string Name)> fieldIds = new Dictionary<IntPtr, (string, string)> ();
+		static long nextFieldId = 0x7000_0000;
+
+		/// <summary>An id for the static field `name` of the class behind classHandle.</summary>
+		public static IntPtr GetStaticFieldID (IntPtr classHandle, string name, string signature)
+		{
+			var cls = JavaHost.FromHandle (classHandle) as JavaHost.JavaClass;
+			var id = (IntPtr) System.Threading.Interlocked.Increment (ref nextFieldId);
+			lock (fieldIds)
+				fieldIds [id] = (cls?.Name, name);
+			return id;
+		}
+
+		static (string Class, string Name) Field (IntPtr fieldId)
+		{
+			lock (fieldIds)
+				return fieldIds.TryGetValue (fieldId, out var f) ? f : (null, null);
+		}
+
+		/// <summary>A local reference to the static field's value (IntPtr.Zero when there is no stand-in for it).</summary>
+		public static IntPtr GetStaticObjectField (IntPtr classHandle, IntPtr fieldId)
+		{
+			var f = Field (fieldId);
+			return f.Name == null ? IntPtr.Zero : JavaHost.ToHandle (JavaHost.GetField (f.Class, null, f.Name));
+		}
+
+		public static void SetStaticField (IntPtr classHandle, IntPtr fieldId, IntPtr value)
+		{
+			var f = Field (fieldId);
+			if (f.Name != null)
+				JavaHost.SetField (f.Class, null, f.Name, JavaHost.FromHandle (value));
+		}
+	}
+
+	/// <summary>A java.util.Map seen as a non-generic IDictionary (a copy; values are Java.Lang.Object peers).</summary>
+	public class JavaDictionary
+	{
+		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var map = JavaHost.FromHandle (handle) as IDictionary;
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			if (map == null)
+				return null;
+			var result = new Dictionary<object, object> ();
+			foreach (DictionaryEntry e in map)
+				result [JavaHost.ToManaged (e.Key, typeof (Java.Lang.Object))] = JavaHost.ToManaged (e.Value, typeof (Java.Lang.Object));
+			return result;
+		}
+
+		public static IntPtr ToLocalJniHandle (IDictionary map)
+		{
+			if (map == null)
+				return IntPtr.Zero;
+			var java = new Dictionary<object, object> ();
+			foreach (DictionaryEntry e in map)
+				java [JavaHost.ToJava (e.Key)] = JavaHost.ToJava (e.Value);
+			return JavaHost.ToHandle (java);
+		}
+	}
+}
