@@ -71,3 +71,39 @@ namespace Android.Runtime
 		}
 	}
 }
+
+namespace Android.Runtime
+{
+	/// <summary>Keeps a type's members from the linker; there is no linker here.</summary>
+	[AttributeUsage (AttributeTargets.All, AllowMultiple = false)]
+	public sealed partial class PreserveAttribute : Attribute
+	{
+		public bool AllMembers { get; set; }
+	}
+
+	/// <summary>
+	/// The Java-to-managed type map. A binding assembly registers, per Java package, a lookup from
+	/// a Java class name to its managed type ("java/Name:Managed.Name" entries).
+	/// </summary>
+	public static partial class TypeManager
+	{
+		static readonly Dictionary<string, Converter<string, Type>> packageLookups = new Dictionary<string, Converter<string, Type>> ();
+
+		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
+		{
+			lock (packageLookups)
+				for (int i = 0; i < packages.Length && i < lookups.Length; i++)
+					packageLookups [packages [i]] = lookups [i];
+		}
+
+		/// <summary>The managed type name mapped to javaType in mappings, or null.</summary>
+		public static string LookupTypeMapping (string[] mappings, string javaType)
+		{
+			var prefix = javaType + ":";
+			foreach (var mapping in mappings)
+				if (mapping.StartsWith (prefix, StringComparison.Ordinal))
+					return mapping.Substring (prefix.Length);
+			return null;
+		}
+	}
+}
