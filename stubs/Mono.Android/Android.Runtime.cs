@@ -77,7 +77,7 @@ namespace Android.Runtime
 		internal object ToJava () => value.ToJava ();
 	}
 
-	public static class JNIEnv
+	public static partial class JNIEnv
 	{
 		public static void DeleteLocalRef (IntPtr handle) => JavaHost.DeleteRef (handle);
 

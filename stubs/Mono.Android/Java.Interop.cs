@@ -22,7 +22,7 @@ namespace Java.Interop
 	}
 
 	/// <summary>One argument of a JNI call: a reference handle or a primitive.</summary>
-	public struct JniArgumentValue
+	public partial struct JniArgumentValue
 	{
 		internal const byte Reference = 0, Boolean = 1, Int32 = 2;
 
@@ -50,6 +50,8 @@ namespace Java.Interop
 		/// <summary>The Java-side value: the object behind a handle, or the boxed primitive.</summary>
 		internal object ToJava ()
 		{
+			if (kind > Int32)
+				return Wide ();
 			switch (kind) {
 			case Boolean:
 				return value != 0;
@@ -97,7 +99,7 @@ namespace Java.Interop
 	/// The Java members of one bound class (JNI name such as "com/example/Client"). Method ids
 	/// are "name.(signature)return"; the name picks the stand-in's method.
 	/// </summary>
-	public class JniPeerMembers
+	public partial class JniPeerMembers
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
@@ -128,7 +130,7 @@ namespace Java.Interop
 
 		static T Primitive<T> (object javaValue) => JavaHost.Coerce (javaValue, typeof (T), out var v) && v != null ? (T) v : default;
 
-		public sealed class JniInstanceMethods
+		public sealed partial class JniInstanceMethods
 		{
 			readonly JniPeerMembers members;
 
@@ -172,7 +174,7 @@ namespace Java.Interop
 				Reference (Invoke (encodedMember, self, JniArgumentValue.Unpack (Signature (encodedMember), parameters)));
 		}
 
-		public sealed class JniStaticMethods
+		public sealed partial class JniStaticMethods
 		{
 			readonly JniPeerMembers members;
 
@@ -188,7 +190,7 @@ namespace Java.Interop
 				JavaHost.InvokeStatic (members.JniPeerTypeName, encodedMember, JniArgumentValue.Unpack (Signature (encodedMember), parameters));
 		}
 
-		public sealed class JniStaticFields
+		public sealed partial class JniStaticFields
 		{
 			readonly JniPeerMembers members;
 
@@ -207,7 +209,7 @@ namespace Java.Interop
 				JavaHost.SetField (members.JniPeerTypeName, null, encodedField, JavaHost.FromHandle (value.Handle));
 		}
 
-		public sealed class JniInstanceFields
+		public sealed partial class JniInstanceFields
 		{
 			readonly JniPeerMembers members;
 

@@ -119,7 +119,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
-	public sealed class String : Object
+	public sealed partial class String : Object
 	{
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef)
 		{

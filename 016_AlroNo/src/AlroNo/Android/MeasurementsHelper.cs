@@ -5,7 +5,6 @@ using Java.Interop;
 
 using System.Collections.Generic;
 using Java.Lang;
-using Android.Widget;
 
 namespace AlroNo.Android
 {

@@ -12,7 +12,7 @@ namespace AlroNo.Android.Harvests
 		/// Bound from the Java static field of the same name; the value is copied in at compile
 		/// time, so it will not follow later changes on the Java side.
 		/// </summary>
-		[global::Android.Runtime.RegisterField("INVALID_SESSION_DURATION")]
+		[global::Android.Runtime.Register("INVALID_SESSION_DURATION")]
 		public const long InvalidSessionDuration = (long)0;
 
 		/// <summary>
@@ -557,7 +557,7 @@ namespace AlroNo.Android.Harvests
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/class[@name='Harvest']/method[@name='initialize' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.AgentConfiguration']]"
 		[Register ("initialize", "(Lcom/newrelic/agent/android/AgentConfiguration;)V", "")]
-		public static unsafe void Initialize (global::AlroNo.Android.Configuration.AgentConfiguration agentConfiguration)
+		public static unsafe void Initialize (global::AlroNo.Android.AgentConfiguration agentConfiguration)
 		{
 			const string __id = "initialize.(Lcom/newrelic/agent/android/AgentConfiguration;)V";
 			try {
@@ -581,13 +581,13 @@ namespace AlroNo.Android.Harvests
 		static void n_InitializeHarvester_Lcom_newrelic_agent_android_AgentConfiguration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_agentConfiguration)
 		{
 			global::AlroNo.Android.Harvests.Harvest __this = global::Java.Lang.Object.GetObject<global::AlroNo.Android.Harvests.Harvest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::AlroNo.Android.Configuration.AgentConfiguration agentConfiguration = global::Java.Lang.Object.GetObject<global::AlroNo.Android.Configuration.AgentConfiguration> (native_agentConfiguration, JniHandleOwnership.DoNotTransfer);
+			global::AlroNo.Android.AgentConfiguration agentConfiguration = global::Java.Lang.Object.GetObject<global::AlroNo.Android.AgentConfiguration> (native_agentConfiguration, JniHandleOwnership.DoNotTransfer);
 			__this.InitializeHarvester (agentConfiguration);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/class[@name='Harvest']/method[@name='initializeHarvester' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.AgentConfiguration']]"
 		[Register ("initializeHarvester", "(Lcom/newrelic/agent/android/AgentConfiguration;)V", "GetInitializeHarvester_Lcom_newrelic_agent_android_AgentConfiguration_Handler")]
-		public virtual unsafe void InitializeHarvester (global::AlroNo.Android.Configuration.AgentConfiguration agentConfiguration)
+		public virtual unsafe void InitializeHarvester (global::AlroNo.Android.AgentConfiguration agentConfiguration)
 		{
 			const string __id = "initializeHarvester.(Lcom/newrelic/agent/android/AgentConfiguration;)V";
 			try {

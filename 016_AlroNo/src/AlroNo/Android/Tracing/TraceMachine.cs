@@ -105,7 +105,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::AlroNo.Android.Harvests.ActivityHistory ActivityHistory {
+		public static unsafe global::AlroNo.Android.Harvests.ActivityHistory ActivityHistory {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getActivityHistory' and count(parameter)=0]"
 			[Register ("getActivityHistory", "()Lcom/newrelic/agent/android/harvest/ActivityHistory;", "")]
 			get {
@@ -115,7 +115,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::AlroNo.Android.Tracing.ActivityTrace ActivityTrace {
+		public static unsafe global::AlroNo.Android.Tracing.ActivityTrace ActivityTrace {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getActivityTrace' and count(parameter)=0]"
 			[Register ("getActivityTrace", "()Lcom/newrelic/agent/android/tracing/ActivityTrace;", "")]
 			get {
@@ -125,7 +125,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static string CurrentScope {
+		public static unsafe string CurrentScope {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getCurrentScope' and count(parameter)=0]"
 			[Register ("getCurrentScope", "()Ljava/lang/String;", "")]
 			get {
@@ -137,7 +137,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::AlroNo.Android.Tracing.Trace CurrentTrace {
+		public static unsafe global::AlroNo.Android.Tracing.Trace CurrentTrace {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getCurrentTrace' and count(parameter)=0]"
 			[Register ("getCurrentTrace", "()Lcom/newrelic/agent/android/tracing/Trace;", "")]
 			get {
@@ -147,7 +147,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> CurrentTraceParams {
+		public static unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> CurrentTraceParams {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getCurrentTraceParams' and count(parameter)=0]"
 			[Register ("getCurrentTraceParams", "()Ljava/util/Map;", "")]
 			get {
@@ -159,7 +159,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		protected static bool IsEnabled {
+		protected static unsafe bool IsEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='isEnabled' and count(parameter)=0]"
 			[Register ("isEnabled", "()Z", "")]
 			get {
@@ -169,7 +169,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static bool IsTracingActive {
+		public static unsafe bool IsTracingActive {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='isTracingActive' and count(parameter)=0]"
 			[Register ("isTracingActive", "()Z", "")]
 			get {
@@ -179,7 +179,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static bool IsTracingInactive {
+		public static unsafe bool IsTracingInactive {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='isTracingInactive' and count(parameter)=0]"
 			[Register ("isTracingInactive", "()Z", "")]
 			get {
@@ -189,7 +189,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::AlroNo.Android.Harvests.ActivitySighting LastActivitySighting {
+		public static unsafe global::AlroNo.Android.Harvests.ActivitySighting LastActivitySighting {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getLastActivitySighting' and count(parameter)=0]"
 			[Register ("getLastActivitySighting", "()Lcom/newrelic/agent/android/harvest/ActivitySighting;", "")]
 			get {
@@ -199,7 +199,7 @@ namespace AlroNo.Android.Tracing {
 			}
 		}
 
-		public static global::AlroNo.Android.Tracing.Trace RootTrace {
+		public static unsafe global::AlroNo.Android.Tracing.Trace RootTrace {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='TraceMachine']/method[@name='getRootTrace' and count(parameter)=0]"
 			[Register ("getRootTrace", "()Lcom/newrelic/agent/android/tracing/Trace;", "")]
 			get {

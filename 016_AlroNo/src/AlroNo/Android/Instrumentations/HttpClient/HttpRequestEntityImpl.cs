@@ -49,7 +49,7 @@ namespace AlroNo.Android.Instrumentations.HttpClient
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.newrelic.agent.android.instrumentation.httpclient']/class[@name='HttpRequestEntityImpl']/constructor[@name='HttpRequestEntityImpl' and count(parameter)=2 and parameter[1][@type='org.apache.http.HttpEntity'] and parameter[2][@type='com.newrelic.agent.android.instrumentation.TransactionState']]"
 		[global::Android.Runtime.Register (".ctor", "(Lorg/apache/http/HttpEntity;Lcom/newrelic/agent/android/instrumentation/TransactionState;)V", "")]
-		public unsafe HttpRequestEntityImpl (global::Org.Apache.Http.IHttpEntity impl, global::AlroNo.Android.Instrumentations.HttpClient.TransactionState transactionState) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe HttpRequestEntityImpl (global::Org.Apache.Http.IHttpEntity impl, global::AlroNo.Android.Instrumentations.TransactionState transactionState) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java peer is already bound to this instance, return so that a second Java
 			// object is not created for it.
@@ -153,7 +153,7 @@ namespace AlroNo.Android.Instrumentations.HttpClient
 		protected unsafe void HandleException (global::Java.Lang.Exception e)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("handleException.(Ljava/lang/Exception;)V", this, __args);
 		}
 
@@ -162,7 +162,7 @@ namespace AlroNo.Android.Instrumentations.HttpClient
 		protected unsafe void HandleException (global::Java.Lang.Exception e, global::Java.Lang.Long streamBytes)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 			// A null streamBytes is passed as a Java null Long, not as zero.
 			__args [1] = new JniArgumentValue ((streamBytes == null) ? IntPtr.Zero : ((global::Java.Lang.Object) streamBytes).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("handleException.(Ljava/lang/Exception;Ljava/lang/Long;)V", this, __args);

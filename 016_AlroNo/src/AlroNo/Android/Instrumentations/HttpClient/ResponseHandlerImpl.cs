@@ -53,7 +53,7 @@ namespace AlroNo.Android.Instrumentations.HttpClient
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.instrumentation.httpclient']/class[@name='ResponseHandlerImpl']/method[@name='wrap' and count(parameter)=2 and parameter[1][@type='org.apache.http.client.ResponseHandler'] and parameter[2][@type='com.newrelic.agent.android.instrumentation.TransactionState']]"
 		[global::Android.Runtime.Register ("wrap", "(Lorg/apache/http/client/ResponseHandler;Lcom/newrelic/agent/android/instrumentation/TransactionState;)Lorg/apache/http/client/ResponseHandler;", "")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		public static unsafe global::Org.Apache.Http.Client.IResponseHandler Wrap (global::Org.Apache.Http.Client.IResponseHandler impl, global::AlroNo.Android.Instrumentations.HttpClient.TransactionState transactionState)
+		public static unsafe global::Org.Apache.Http.Client.IResponseHandler Wrap (global::Org.Apache.Http.Client.IResponseHandler impl, global::AlroNo.Android.Instrumentations.TransactionState transactionState)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((impl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);

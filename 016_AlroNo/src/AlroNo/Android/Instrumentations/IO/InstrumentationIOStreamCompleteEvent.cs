@@ -72,7 +72,7 @@ namespace AlroNo.Android.Instrumentations.IO
 			__args [0] = new JniArgumentValue ((source == null) ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
 			__args [1] = new JniArgumentValue (bytes);
 			// A null exception reaches Java as a null reference.
-			__args [2] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

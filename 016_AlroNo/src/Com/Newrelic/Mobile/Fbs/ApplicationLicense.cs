@@ -65,7 +65,7 @@ namespace Com.Newrelic.Mobile.Fbs {
 		}
 
 		[Register ("__assign", "(ILjava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;", "")]
-		public unsafe Com.Newrelic.Mobile.Fbs.ApplicationLicense __assign (int _i, Java.Nio.ByteBuffer? _bb)
+		public unsafe global::Com.Newrelic.Mobile.Fbs.ApplicationLicense __assign (int _i, Java.Nio.ByteBuffer? _bb)
 		{
 			const string __id = "__assign.(ILjava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;";
 			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [2];
@@ -76,7 +76,7 @@ namespace Com.Newrelic.Mobile.Fbs {
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			// The result is a local reference owned by this call, so ownership is transferred to
 			// the wrapper that GetObject returns.
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		[Register ("__init", "(ILjava/nio/ByteBuffer;)V", "")]
@@ -91,7 +91,7 @@ namespace Com.Newrelic.Mobile.Fbs {
 
 
 		[Register ("__lookup_by_key", "(ILjava/lang/String;Ljava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;", "")]
-		public static unsafe Com.Newrelic.Mobile.Fbs.ApplicationLicense __lookup_by_key (int vectorLocation, string key, Java.Nio.ByteBuffer? bb)
+		public static unsafe global::Com.Newrelic.Mobile.Fbs.ApplicationLicense __lookup_by_key (int vectorLocation, string key, Java.Nio.ByteBuffer? bb)
 		{
 			const string __id = "__lookup_by_key.(ILjava/lang/String;Ljava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;";
 			// The managed key is copied into a new Java string. The finally block deletes that
@@ -104,7 +104,7 @@ namespace Com.Newrelic.Mobile.Fbs {
 				__args [1] = new Java.Interop.JniArgumentValue (native_key);
 				__args [2] = new Java.Interop.JniArgumentValue (bb == null ? IntPtr.Zero : ((global::Java.Lang.Object) bb).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_key);
 			}
@@ -172,24 +172,24 @@ namespace Com.Newrelic.Mobile.Fbs {
 		}
 
 		[Register ("getRootAsApplicationLicense", "(Ljava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;", "")]
-		public static unsafe Com.Newrelic.Mobile.Fbs.ApplicationLicense GetRootAsApplicationLicense (Java.Nio.ByteBuffer? _bb)
+		public static unsafe global::Com.Newrelic.Mobile.Fbs.ApplicationLicense GetRootAsApplicationLicense (Java.Nio.ByteBuffer? _bb)
 		{
 			const string __id = "getRootAsApplicationLicense.(Ljava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/ApplicationLicense;";
 			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
 			__args [0] = new Java.Interop.JniArgumentValue (_bb == null ? IntPtr.Zero : ((global::Java.Lang.Object) _bb).Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		[Register ("getRootAsApplicationLicense", "(Ljava/nio/ByteBuffer;Lcom/newrelic/mobile/fbs/ApplicationLicense;)Lcom/newrelic/mobile/fbs/ApplicationLicense;", "")]
-		public static unsafe Com.Newrelic.Mobile.Fbs.ApplicationLicense GetRootAsApplicationLicense (Java.Nio.ByteBuffer? _bb, Com.Newrelic.Mobile.Fbs.ApplicationLicense? obj)
+		public static unsafe global::Com.Newrelic.Mobile.Fbs.ApplicationLicense GetRootAsApplicationLicense (Java.Nio.ByteBuffer? _bb, global::Com.Newrelic.Mobile.Fbs.ApplicationLicense? obj)
 		{
 			const string __id = "getRootAsApplicationLicense.(Ljava/nio/ByteBuffer;Lcom/newrelic/mobile/fbs/ApplicationLicense;)Lcom/newrelic/mobile/fbs/ApplicationLicense;";
 			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [2];
 			__args [0] = new Java.Interop.JniArgumentValue (_bb == null ? IntPtr.Zero : ((global::Java.Lang.Object) _bb).Handle);
 			__args [1] = new Java.Interop.JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.ApplicationLicense> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		[Register ("licenseKey", "()Ljava/lang/String;", "")]

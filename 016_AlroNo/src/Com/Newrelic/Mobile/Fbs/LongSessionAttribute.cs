@@ -12,7 +12,6 @@ namespace Com.Newrelic.Mobile.Fbs
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.newrelic.mobile.fbs']/class[@name='LongSessionAttribute']/constructor[@name='LongSessionAttribute' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		[global::Android.Runtime.RegisterConstructorAttribute ()]
 		public unsafe LongSessionAttribute () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java peer is already attached, for example when the runtime builds this wrapper

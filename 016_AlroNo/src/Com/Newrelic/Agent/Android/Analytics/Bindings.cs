@@ -151,7 +151,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 				const string __id = "getSessionAttributes.()Ljava/util/Set;";
 				// The wrapper takes over the returned local reference. A null Java set gives null,
 				// not an empty collection.
-				return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			// Same wrapping and null behaviour as SessionAttributes.
 			[global::Android.Runtime.Register ("getSystemAttributes", "()Ljava/util/Set;", "GetGetSystemAttributesHandler")] get {
 				const string __id = "getSystemAttributes.()Ljava/util/Set;";
-				return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			// Same wrapping and null behaviour as SessionAttributes.
 			[global::Android.Runtime.Register ("getUserAttributes", "()Ljava/util/Set;", "GetGetUserAttributesHandler")] get {
 				const string __id = "getUserAttributes.()Ljava/util/Set;";
-				return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			IntPtr native_eventType = global::Android.Runtime.JNIEnv.NewString (eventType);
 			// This turns the managed collection into a Java Set local reference, which the finally
 			// block must also delete.
-			IntPtr native_eventAttributes = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (eventAttributes);
+			IntPtr native_eventAttributes = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (eventAttributes);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (native_name);
 			// The category is an existing Java object. Its handle is borrowed, not created, so it
@@ -273,7 +273,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 
 			// Both arguments are new local references released in finally.
 			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
-			IntPtr native_eventAttributes = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (eventAttributes);
+			IntPtr native_eventAttributes = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (eventAttributes);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_name);
 			__args [1] = new JniArgumentValue (native_eventAttributes);
@@ -502,7 +502,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Turns the managed collection back into a Java Set local reference for the caller. A
 			// null collection becomes a JNI null.
-			return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.SessionAttributes);
+			return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.SessionAttributes);
 		}
 #pragma warning restore 0169
 
@@ -536,7 +536,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Turns the managed collection back into a Java Set local reference for the caller. A
 			// null collection becomes a JNI null.
-			return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.SystemAttributes);
+			return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.SystemAttributes);
 		}
 #pragma warning restore 0169
 
@@ -570,7 +570,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Turns the managed collection back into a Java Set local reference for the caller. A
 			// null collection becomes a JNI null.
-			return global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.UserAttributes);
+			return global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.UserAttributes);
 		}
 #pragma warning restore 0169
 
@@ -639,7 +639,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEventCategory eventCategory = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEventCategory> (native_eventCategory, JniHandleOwnership.DoNotTransfer);
 			string eventType = global::Android.Runtime.JNIEnv.GetString (native_eventType, JniHandleOwnership.DoNotTransfer);
 			// Wraps the caller's set without taking ownership of its reference.
-			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> eventAttributes = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_eventAttributes, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> eventAttributes = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_eventAttributes, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddEvent (name, eventCategory, eventType, eventAttributes);
 			return __ret;
 		}
@@ -661,7 +661,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		{
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsControllerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string name = global::Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> eventAttributes = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_eventAttributes, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> eventAttributes = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_eventAttributes, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddEvent (name, eventAttributes);
 			return __ret;
 		}

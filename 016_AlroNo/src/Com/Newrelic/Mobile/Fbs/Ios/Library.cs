@@ -47,7 +47,6 @@ namespace Com.Newrelic.Mobile.Fbs.Ios
 
 		/// <include file="JavaDocComments/com.newrelic.mobile.fbs.ios.Library.xml" path="/api/package[@name='com.newrelic.mobile.fbs.ios']/class[@name='Library']/constructor[@name='Library']" />
 		[Register (".ctor", "()V", "")]
-		[global::Android.Runtime.RegisterConstructorAttribute ()]
 		public unsafe Library () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java peer already exists for this wrapper, stop so that a second Java instance
