@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
-	public class Application : Android.Content.Context
+	public partial class Application : Android.Content.Context
 	{
 		static Android.Content.Context context;
 
@@ -22,7 +22,7 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context
+	public partial class Activity : Android.Content.Context
 	{
 		public Activity ()
 		{

@@ -6,7 +6,7 @@ namespace Android.Content
 {
 	/// <summary>android.content.Context. The application's context is Android.App.Application.Context.</summary>
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object
+	public partial class Context : Java.Lang.Object
 	{
 		protected Context ()
 		{

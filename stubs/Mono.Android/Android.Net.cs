@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public abstract partial class Uri : Java.Lang.Object
 	{
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

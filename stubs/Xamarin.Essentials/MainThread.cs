@@ -1,34 +1,22 @@
-// Stand-in for Xamarin.Essentials.MainThread (Android's main looper). Only the member the app
-// calls: BeginInvokeOnMainThread. One background thread plays the main thread: actions queued
-// from other threads run on it one at a time, in order; called on it, the action runs at once.
+// Stand-in for Xamarin.Essentials.MainThread (Android's main looper). Only the members the app
+// calls: BeginInvokeOnMainThread and IsMainThread. The main thread is the Mono.Android stand-in's
+// main looper (Android.OS.Looper.MainLooper): actions queued from other threads run on it one at
+// a time, in order; called on it, the action runs at once.
 using System;
-using System.Collections.Concurrent;
-using System.Threading;
+using Android.OS;
 
 namespace Xamarin.Essentials
 {
     public static class MainThread
     {
-        static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
-        static readonly Thread Looper = new Thread(Loop) { IsBackground = true, Name = "main" };
-
-        static MainThread()
-        {
-            Looper.Start();
-        }
+        public static bool IsMainThread => Looper.MyLooper() == Looper.MainLooper;
 
         public static void BeginInvokeOnMainThread(Action action)
         {
-            if (Thread.CurrentThread == Looper)
+            if (IsMainThread)
                 action();
             else
-                Queue.Add(action);
-        }
-
-        static void Loop()
-        {
-            foreach (var action in Queue.GetConsumingEnumerable())
-                action();
+                new Handler(Looper.MainLooper).Post(action);
         }
     }
 }
