@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 using Com.Adobe.Mobile;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.ADBMobile_Android))]
+
 namespace CalvaVio.Forms.Droid
 {
     /// <summary>

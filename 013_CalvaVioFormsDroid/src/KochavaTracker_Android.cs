@@ -2,6 +2,8 @@ using CalvaVio.Forms.Droid;
 
 using Kochava.Tracker;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.KochavaTracker_Android))]
+
 namespace CalvaVio.Forms.Droid
 {
     public class KochavaTracker_Android : CalvaVio.Forms.Data.Analytics.IKochavaTracker

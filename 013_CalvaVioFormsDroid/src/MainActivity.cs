@@ -13,8 +13,8 @@ using Android.Widget;
 using Com.Adobe.Mobile;
 using Com.Moat.Analytics.Mobile.Nby;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Google.Ads.Identifier;
-using Google.Ads.MobileAds;
 using FFImageLoading;
 using FFImageLoading.Forms.Platform;
 using FFImageLoading.Config;
@@ -28,15 +28,12 @@ using AndroidX.Core.Content;
 using AndroidX.Core.App;
 
 using Rg.Plugins.Popup;
-using CalvaVio.Forms.Data.Managers;
 using CalvaVio.Forms.Data.Messaging;
 using PanCardView.Droid;
 using CalvaVio.Forms.Resources;
 using CalvaVio.Forms.Data.DataServices;
-using static CalvaVio.Forms.Droid.CastService;
 using CalvaVio.Forms.Logging;
 using FFImageLoading.Svg.Forms;
-using CalvaVio.Forms.Analytics;
 using Com.Fennonia.Sdk;
 
 namespace CalvaVio.Forms.Droid
@@ -84,10 +81,9 @@ namespace CalvaVio.Forms.Droid
 
                 Popup.Init(this);
 
-                // Forms.SetFlags only works before Forms.Init, so both flags must stay above the
-                // Init call.
-                Xamarin.Forms.Forms.SetFlags("FastRenderers_Experimental");
-                Xamarin.Forms.Forms.SetFlags("UseLegacyRenderers");
+                // Forms.SetFlags only works before Forms.Init, and each call replaces the flags of
+                // the one before, so both flags go in one call above the Init call.
+                Xamarin.Forms.Forms.SetFlags("FastRenderers_Experimental", "UseLegacyRenderers");
                 Xamarin.Forms.Forms.Init(this, bundle);
                 // This reference keeps the linker from stripping the cards renderer.
                 PanCardView.Droid.CardsViewRenderer.Preserve();

@@ -151,16 +151,9 @@ namespace Android.App
 		public ConfigChanges ConfigurationChanges { get; set; }
 	}
 
-	/// <summary>Xamarin.Android's [IntentFilter]: an intent-filter of the activity's manifest entry.</summary>
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
-	public sealed class IntentFilterAttribute : Attribute
+	/// <summary>Xamarin.Android's [IntentFilter], continued: the categories and data of the filter.</summary>
+	public sealed partial class IntentFilterAttribute
 	{
-		public IntentFilterAttribute (string[] actions)
-		{
-			Actions = actions;
-		}
-
-		public string[] Actions { get; }
 		public string[] Categories { get; set; }
 		public string DataScheme { get; set; }
 		public string DataHost { get; set; }

@@ -6,6 +6,8 @@ using CalvaVio.Forms.DependencyServices;
 using CalvaVio.Forms.Droid.VideoPlayer;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.DependencyServices.CastService_Android))]
+
 namespace CalvaVio.Forms.Droid.DependencyServices
 {
     public class CastService_Android : ICastService

@@ -7,6 +7,8 @@ using AndroidX.Core.App;
 using CalvaVio.Forms.Data.Messaging;
 using ElnoNix;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.DependencyServices.NotificationSettingsService))]
+
 namespace CalvaVio.Forms.Droid.DependencyServices
 {
     public class NotificationSettingsService : CalvaVio.Forms.DependencyServices.INotificationSettingsService

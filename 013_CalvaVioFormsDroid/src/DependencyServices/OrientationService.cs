@@ -5,6 +5,8 @@ using Android.Views;
 using CalvaVio.Forms.Data.Messaging;
 using Orientation = CalvaVio.Forms.DependencyServices.DeviceOrientations;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.DependencyServices.OrientationService))]
+
 namespace CalvaVio.Forms.Droid.DependencyServices
 {
     public class OrientationService : CalvaVio.Forms.DependencyServices.IOrientationService
