@@ -6,10 +6,18 @@ using Xunit;
 
 namespace CalvaVio.Tests.Services
 {
-    /// <summary>One stand-in server for every service test, started in-process.</summary>
-    public sealed class ServerFixture : IDisposable
+    /// <summary>
+    /// One stand-in server for every test of the run, started in-process: the app's statics and
+    /// NorteZoManager are one per process, so every fixture points them at the same server. It
+    /// stops with the test process.
+    /// </summary>
+    public sealed class ServerFixture
     {
-        public StandInServer Server { get; } = StandInServer.Start();
+        static readonly Lazy<StandInServer> Shared = new Lazy<StandInServer>(() => StandInServer.Start());
+
+        public static StandInServer SharedServer => Shared.Value;
+
+        public StandInServer Server => SharedServer;
 
         public string Url => Server.BaseUrl;
 
@@ -25,8 +33,6 @@ namespace CalvaVio.Tests.Services
             }
             return null;
         }
-
-        public void Dispose() => Server.Dispose();
     }
 
     [CollectionDefinition("server")]

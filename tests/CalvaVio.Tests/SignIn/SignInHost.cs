@@ -41,7 +41,7 @@ namespace CalvaVio.Tests.SignIn
             JavaHost.Register(typeof(SignInSdk.AccessEnabler).Assembly);
             // NorteZoManager is one per process and builds its concurrency service when first
             // created: the server runs before it.
-            Server = StandInServer.Start();
+            Server = Services.ServerFixture.SharedServer;
             var watchLive = new RemoteConfigService(Server.ConfigUrl).GetGCConfig(ConfigKey).Result.WatchLive;
             var concurrency = watchLive.Concurrency;
             var config = new NorteZoConfig(Requestor, watchLive.NativeSdkServices.ToArray(), watchLive.BaseAddress,
@@ -154,7 +154,6 @@ namespace CalvaVio.Tests.SignIn
         {
             EndSessions();
             sessions.Dispose();
-            Server.Dispose();
         }
     }
 
