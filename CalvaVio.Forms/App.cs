@@ -1,6 +1,7 @@
 using System.Linq;
 using AccessEnablerXamarin;
 using CalvaVio.Forms.Data.Analytics.Args;
+using CalvaVio.Forms.Data.Caching;
 using CalvaVio.Forms.Data.DataServices;
 using CalvaVio.Forms.Data.Messaging;
 using CalvaVio.Forms.Data.Models;
@@ -23,8 +24,14 @@ namespace CalvaVio.Forms
         /// <summary>The requestor the TV-provider sign-in starts with.</summary>
         const string NorteZoRequestor = "calvavio";
 
+        /// <summary>The name of the data layer's caches and the config version the app reads.</summary>
+        const string CacheName = "CalvaVio";
+        const string ConfigVersion = "5.0";
+
         static App()
         {
+            // The data layer's caches are named before any service reads through them.
+            new CacheService(CacheName, ConfigVersion);
             ConfigService = new GarvaNixCacheService(Environment.Prod);
             GolfIdService = new GCGolfIdService(Config?.ApiUrls);
             GolfIdService.StartUpChecks();

@@ -19,7 +19,7 @@ namespace CalvaVio.Tests.Services
             var board = await service.GetTagboard("4101", 25, "photo");
 
             Assert.Equal("standinopen", board.Tagboard.Hashtag);
-            Assert.Equal(new[] { "p3", "p1" }, board.Posts.Select(p => p.PostId));
+            Assert.Equal(new[] { "41010003", "41010001" }, board.Posts.Select(p => p.PostId));
             Assert.Equal(_server.Url + "/static/tagboard/p3_m.jpg", board.Posts[0].Photos[0].M.ToString());
             Assert.Equal(2, board.Meta.Total);
         }

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using AndroidLibraries;
+using CalvaVio.Forms.Data.Analytics;
+using CalvaVio.Forms.Data.Analytics.Args;
+using CalvaVio.Forms.Data.Messaging;
+using CalvaVio.Tests.App;
+using Xamarin.Essentials;
+using Xunit;
+using FormsApp = CalvaVio.Forms.App;
+
+namespace CalvaVio.Tests.DataJobs
+{
+    /// <summary>The golf-id login of the started app (App.GolfIdService) and the analytics and error reporting.</summary>
+    [Collection("SignIn")]
+    public class GolfIdAndAnalyticsTests : IClassFixture<AppStart>, IAsyncLifetime
+    {
+        public GolfIdAndAnalyticsTests(AppStart app)
+        {
+        }
+
+        public Task InitializeAsync() => DataLayer.Start();
+
+        public Task DisposeAsync() => Task.CompletedTask;
+
+        [Fact]
+        public async Task WebLoginReadsTheUserKeepsFavouritesAndLogoutForgetsIt()
+        {
+            var golfId = FormsApp.GolfIdService;
+            var articles = DataLayer.Articles();
+
+            golfId.StartWebLogin();
+            AppStart.Eventually(() => golfId.LoggedIn && golfId.GolfIdUser.IsGolfPass);
+
+            var user = golfId.GolfIdUser;
+            Assert.Equal(("jdoe", "9b2f6d1e-4c1a-4f0b-8f57-2d9e5a6c7b10", "JD"), (user.Username, user.GUID, user.GetInitials()));
+            Assert.InRange(user.Expires, DateTime.UtcNow.AddHours(23), DateTime.UtcNow.AddHours(25));
+            Assert.NotEmpty(Preferences.Get("GolfIdAccessToken", ""));
+
+            Assert.Equal(new uint[] { 201, 203 }, (await articles.GetGolfIdFavorites(FormsApp.GolfUserId)).favoritePlayers);
+            Assert.True(await articles.UpdateGolfIdFavorites(FormsApp.GolfUserId, new List<uint> { 203, 205 }, new List<uint> { 104, 105 }));
+            var favourites = await articles.GetGolfIdFavorites(FormsApp.GolfUserId);
+            Assert.Equal(new uint[] { 203, 205 }, favourites.favoritePlayers);
+            Assert.Equal(new uint[] { 104, 105 }, favourites.favoriteTournaments);
+
+            golfId.Logout();
+            Assert.False(golfId.LoggedIn);
+            Assert.Null(FormsApp.GolfUserId);
+            Assert.Equal("", Preferences.Get("GolfIdAccessToken", ""));
+        }
+
+        [Fact]
+        public void TrackedStateAndActionReachAdobeAndAHandledErrorTheCrashReporter()
+        {
+            AnalyticsTrackingManager.ProcessAnalyticsMessage(new AnalyticsArgs { State = "GCM:Watch:Live", Data = AnalyticsTrackingManager.GetBasicParams() });
+            AnalyticsTrackingManager.ProcessMenuLink("TV Schedule", "unknown");
+            var error = new InvalidOperationException("Leaderboard refresh failed");
+            error.Data["eventId"] = 104;
+            MessageHandler.SendErrorMessage(error);
+
+            const string basic = "nbcs.network=CalvaVio, nbcs.sport=Golf, nbcs.app=CalvaVio, nbcs.platform=Android";
+            Assert.Contains($"[adobe] Analytics.trackState(\"GCM:Watch:Live\", {{{basic}}})", StandInLog.Lines);
+            Assert.Equal(1, DataLayer.AppCenter($"Analytics.TrackEvent: GCM:Watch:Live {{{basic}}}"));
+            Assert.Contains($"[adobe] Analytics.trackAction(\"GCM:Menu:Links:TV Schedule\", {{{basic}, nbcs.userid=unknown, nbcs.loginstatus=Logged-Out, nbcs.subsection=Links, nbcs.subsectiondetail=TV Schedule}})", StandInLog.Lines);
+            Assert.Equal(1, DataLayer.AppCenter("Crashes.TrackError: InvalidOperationException: Leaderboard refresh failed {\"eventId\"=104}"));
+        }
+    }
+}
