@@ -65,56 +65,60 @@ namespace CalvaVio.Forms.Data.Caching
 
             try
             {
-                // TimeQuery adds the "time" entry to dict, and the same dict is reused later. If
-                // the cache read throws after that entry is added, the fetch path's TimeQuery adds
-                // "time" again and Dictionary.Add throws ArgumentException.
-                var value = await TimeQuery(async () => await GetObject<T>(key, location), cacheEvent, dict);
-
-                // Cancellation is checked only between steps; an awaited cache or fetch call is
-                // not itself cancelled.
-                ct?.ThrowIfCancellationRequested();
-
-                Microsoft.AppCenter.Analytics.Analytics.TrackEvent(cacheEvent, dict);
-                DependencyService.Get<IADBMobile>().TrackNewRelicBreadCrumb(cacheEvent, dict);
-
-                return value;
-            }
-            catch (KeyNotFoundException)
-            {
-                var value = await TimeQuery(fetchFunc, queryEvent, dict);
-				
-                ct?.ThrowIfCancellationRequested();
-                
-                // Null or default results are returned but never stored. For value types this also
-                // skips legitimate zero or false values, so they are refetched each call.
-                if (!string.IsNullOrEmpty(key) && !EqualityComparer<T>.Default.Equals(value, default(T)))
+                // A failed fetch below lands in the outer handlers, like any other failure.
+                try
                 {
-                    try
-                    {
-                        // Removing the key before inserting makes the stored expiration the new
-                        // one rather than a leftover.
-                        await InvalidateObject<T>(key, location);
+                    // TimeQuery adds the "time" entry to dict, and the same dict is reused later. If
+                    // the cache read throws after that entry is added, the fetch path's TimeQuery adds
+                    // "time" again and Dictionary.Add throws ArgumentException.
+                    var value = await TimeQuery(async () => await GetObject<T>(key, location), cacheEvent, dict);
 
-                        ct?.ThrowIfCancellationRequested();
+                    // Cancellation is checked only between steps; an awaited cache or fetch call is
+                    // not itself cancelled.
+                    ct?.ThrowIfCancellationRequested();
 
-                        await InsertObject(key, location, value, expiration);
-                        
-                        ct?.ThrowIfCancellationRequested();
+                    Microsoft.AppCenter.Analytics.Analytics.TrackEvent(cacheEvent, dict);
+                    DependencyService.Get<IADBMobile>().TrackNewRelicBreadCrumb(cacheEvent, dict);
 
-                        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(queryEvent, dict);
-                        DependencyService.Get<IADBMobile>().TrackNewRelicBreadCrumb(queryEvent, dict);
-                    }
-                    catch (Exception e)
-                    {
-                        // A failed save still returns the fetched value, so the caller gets data
-                        // even when caching fails.
-                        MessageHandler.SendErrorMessage(e);
-
-                        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(errorEvent, dict);
-                    }
+                    return value;
                 }
+                catch (KeyNotFoundException)
+                {
+                    var value = await TimeQuery(fetchFunc, queryEvent, dict);
+				
+                    ct?.ThrowIfCancellationRequested();
+                
+                    // Null or default results are returned but never stored. For value types this also
+                    // skips legitimate zero or false values, so they are refetched each call.
+                    if (!string.IsNullOrEmpty(key) && !EqualityComparer<T>.Default.Equals(value, default(T)))
+                    {
+                        try
+                        {
+                            // Removing the key before inserting makes the stored expiration the new
+                            // one rather than a leftover.
+                            await InvalidateObject<T>(key, location);
 
-                return value;
+                            ct?.ThrowIfCancellationRequested();
+
+                            await InsertObject(key, location, value, expiration);
+                        
+                            ct?.ThrowIfCancellationRequested();
+
+                            Microsoft.AppCenter.Analytics.Analytics.TrackEvent(queryEvent, dict);
+                            DependencyService.Get<IADBMobile>().TrackNewRelicBreadCrumb(queryEvent, dict);
+                        }
+                        catch (Exception e)
+                        {
+                            // A failed save still returns the fetched value, so the caller gets data
+                            // even when caching fails.
+                            MessageHandler.SendErrorMessage(e);
+
+                            Microsoft.AppCenter.Analytics.Analytics.TrackEvent(errorEvent, dict);
+                        }
+                    }
+
+                    return value;
+                }
             }
             catch (ApiException e)
             {

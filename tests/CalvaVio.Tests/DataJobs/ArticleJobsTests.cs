@@ -124,6 +124,8 @@ namespace CalvaVio.Tests.DataJobs
             Assert.Null(await articles.GetFeedContentsForPage("no-such-feed", 1));
 
             Assert.Equal(reported + 3, DataLayer.AppCenter("Crashes.TrackError: ApiException: Response status code does not indicate success: 404"));
+            // The cache reports a failed fetch as its key's error event.
+            Assert.Equal(1, DataLayer.AppCenter("Analytics.TrackEvent: Error - ContentKey-9999"));
             Assert.Equal(2, Requests("GET /articles/api/v1/feeds/no-such-feed?"));
         }
     }
