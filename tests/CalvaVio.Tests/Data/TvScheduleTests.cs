@@ -73,12 +73,12 @@ namespace CalvaVio.Tests.Data
         public void Entry_takes_program_as_heading_and_counts_pga_tour_live_only_with_players()
         {
             var day = new DateTime(2021, 3, 4);
-            var withProgram = new TvScheduleEntry(Entry("1", day.AddHours(14.25), day.AddHours(15), program: "Golf Central",
+            var withProgram = new TvScheduleEntry(Entry("1", day.AddHours(14.25), day.AddHours(15), program: "Evening Desk",
                 title: "Live From", pgaTourLive: true), TimeZoneInfo.Local);
             var withPlayers = new TvScheduleEntry(Entry("2", day.AddHours(9), day.AddHours(10), title: "Round 1",
                 pgaTourLive: true, players: new[] { "Ann Lee", "Bo Kim" }), TimeZoneInfo.Local);
 
-            Assert.Equal(("Golf Central", "Live From", true), (withProgram.Program, withProgram.Title, withProgram.HasTitle));
+            Assert.Equal(("Evening Desk", "Live From", true), (withProgram.Program, withProgram.Title, withProgram.HasTitle));
             Assert.Equal("2:15 PM", withProgram.TimeSummary);
             Assert.False(withProgram.IsPgaTourLiveEvent);
 

@@ -59,10 +59,10 @@ namespace CalvaVio.Tests.DataJobs
             error.Data["eventId"] = 104;
             MessageHandler.SendErrorMessage(error);
 
-            const string basic = "nbcs.network=CalvaVio, nbcs.sport=Golf, nbcs.app=CalvaVio, nbcs.platform=Android";
+            var basic = $"{AnalyticsTrackingManager.kNetwork}=CalvaVio, {AnalyticsTrackingManager.kSport}=Golf, {AnalyticsTrackingManager.kAppName}=CalvaVio, {AnalyticsTrackingManager.kPlaform}=Android";
             Assert.Contains($"[adobe] Analytics.trackState(\"GCM:Watch:Live\", {{{basic}}})", StandInLog.Lines);
             Assert.Equal(1, DataLayer.AppCenter($"Analytics.TrackEvent: GCM:Watch:Live {{{basic}}}"));
-            Assert.Contains($"[adobe] Analytics.trackAction(\"GCM:Menu:Links:TV Schedule\", {{{basic}, nbcs.userid=unknown, nbcs.loginstatus=Logged-Out, nbcs.subsection=Links, nbcs.subsectiondetail=TV Schedule}})", StandInLog.Lines);
+            Assert.Contains($"[adobe] Analytics.trackAction(\"GCM:Menu:Links:TV Schedule\", {{{basic}, {AnalyticsTrackingManager.kUserId}=unknown, {AnalyticsTrackingManager.kLoginStatus}=Logged-Out, {AnalyticsTrackingManager.kSubSection}=Links, {AnalyticsTrackingManager.kSubSectionDetail}=TV Schedule}})", StandInLog.Lines);
             Assert.Equal(1, DataLayer.AppCenter("Crashes.TrackError: InvalidOperationException: Leaderboard refresh failed {\"eventId\"=104}"));
         }
     }
