@@ -23,15 +23,23 @@ namespace Android.App
 		/// The process start: the application of the manifest's package, with the permissions the
 		/// manifest declares, becomes Application.Context.
 		/// </summary>
-		public static Application Start (string packageName, IEnumerable<string> declaredPermissions)
+		public static Application Start (string packageName, IEnumerable<string> declaredPermissions) =>
+			Start (packageName, declaredPermissions, null, 0, null);
+
+		/// <summary>The same, with the manifest's android:versionName, android:versionCode and application label.</summary>
+		public static Application Start (string packageName, IEnumerable<string> declaredPermissions, string versionName, int versionCode, string label)
 		{
-			var app = new Application { packageName = packageName };
+			var app = new Application { packageName = packageName, VersionName = versionName, VersionCode = versionCode, Label = label };
 			app.declared.UnionWith (declaredPermissions ?? Enumerable.Empty<string> ());
 			context = app;
 			return app;
 		}
 
 		public override string PackageName => packageName;
+
+		internal string VersionName { get; private set; }
+		internal int VersionCode { get; private set; }
+		internal string Label { get; private set; }
 
 		/// <summary>The system's permission dialog: a declared permission is granted (the user allows it), any other is denied.</summary>
 		internal Permission[] Request (string[] permissions)

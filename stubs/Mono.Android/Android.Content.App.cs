@@ -18,9 +18,11 @@ namespace Android.Content
 		public virtual string PackageName => ReferenceEquals (Android.App.Application.Context, this) ? null : Android.App.Application.Context.PackageName;
 
 		/// <summary>The system service of that name ("window"), or null.</summary>
-		public virtual Java.Lang.Object GetSystemService (string name) => name == WindowService ? Android.Views.WindowManager.Instance : null;
+		public virtual Java.Lang.Object GetSystemService (string name) =>
+			name == WindowService ? Android.Views.WindowManager.Instance : name == LocationService ? Android.Locations.LocationManager.Instance : null;
 
 		public const string WindowService = "window";
+		public const string LocationService = "location";
 
 		public virtual Permission CheckSelfPermission (string permission) =>
 			(Android.App.Application.Context as Android.App.Application)?.Check (permission) ?? Permission.Denied;

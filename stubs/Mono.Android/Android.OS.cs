@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object
+	public sealed partial class Bundle : Java.Lang.Object
 	{
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

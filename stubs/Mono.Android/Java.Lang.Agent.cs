@@ -48,7 +48,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
-	public sealed class Double : Number
+	public sealed partial class Double : Number
 	{
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
@@ -56,7 +56,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Number
+	public sealed partial class Long : Number
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public class Object : IJavaObject, IJavaPeerable, IDisposable
+	public partial class Object : IJavaObject, IJavaPeerable, IDisposable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
@@ -131,7 +131,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Object
+	public sealed partial class Boolean : Object
 	{
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
@@ -141,7 +141,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed class Integer : Object
+	public sealed partial class Integer : Object
 	{
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

@@ -311,6 +311,12 @@ namespace Java.Interop
 					return typeof (global::Java.Lang.Boolean);
 				case int _:
 					return typeof (global::Java.Lang.Integer);
+				case long _:
+					return typeof (global::Java.Lang.Long);
+				case double _:
+					return typeof (global::Java.Lang.Double);
+				case float _:
+					return typeof (global::Java.Lang.Float);
 				}
 				return typeof (global::Java.Lang.Object);
 			}
@@ -611,6 +617,12 @@ namespace Java.Interop
 				break;
 			case long _:
 				names.Add ("java/lang/Long");
+				break;
+			case double _:
+				names.Add ("java/lang/Double");
+				break;
+			case float _:
+				names.Add ("java/lang/Float");
 				break;
 			case IDictionary _:
 				names.Add ("java/util/HashMap");

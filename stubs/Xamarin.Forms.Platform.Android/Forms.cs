@@ -2,7 +2,7 @@
 // gives the served Xamarin.Forms core what the device's Forms.Init gives it: the platform
 // services (RuntimePlatform "Android", the loaded assemblies, where DependencyService finds the
 // [assembly: Dependency] registrations, the main looper as dispatcher, timers and the animation
-// ticker), the idiom (a phone) and the flags set before it.
+// ticker), the idiom (a phone), the flags set before it and the renderers the assemblies export.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,6 +45,8 @@ namespace Xamarin.Forms
 			Device.PlatformServices = new AndroidPlatformServices ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			Device.SetFlags (s_flags);
+			// The renderers the loaded assemblies export, as the device's Forms.Init registers them.
+			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
 			IsInitialized = true;
 		}
 

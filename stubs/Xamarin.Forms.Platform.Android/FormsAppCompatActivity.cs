@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android activity (FormsAppCompatActivity): an Activity that loads
 // the Forms Application and passes the activity's lifecycle on to it (start and resume on
-// OnResume, sleep on OnPause). It draws nothing: there are no renderers here.
+// OnResume, sleep on OnPause). It draws nothing (renderers: Renderers.cs).
 using System;
 using Activity = global::Android.App.Activity;
 
