@@ -182,7 +182,7 @@ namespace Android.Gms.Cast.Framework
     }
 
     [Register("com/google/android/gms/cast/framework/CastContext", DoNotGenerateAcw = true)]
-    public class CastContext : Java.Lang.Object
+    public partial class CastContext : Java.Lang.Object
     {
         static CastContext shared;
 
@@ -193,7 +193,15 @@ namespace Android.Gms.Cast.Framework
         public static CastContext GetSharedInstance(Context context)
         {
             lock (typeof(CastContext))
-                return shared ??= new CastContext();
+            {
+                if (shared == null)
+                {
+                    var made = new CastContext();
+                    made.ReadOptions(context);
+                    shared = made;
+                }
+                return shared;
+            }
         }
 
         public SessionManager SessionManager { get; } = new SessionManager();
@@ -204,7 +212,7 @@ namespace Android.Gms.Cast.Framework.Media
 {
     /// <summary>The media channel of a session: play and pause the receiver's media, once some is loaded.</summary>
     [Register("com/google/android/gms/cast/framework/media/RemoteMediaClient", DoNotGenerateAcw = true)]
-    public class RemoteMediaClient : Java.Lang.Object
+    public partial class RemoteMediaClient : Java.Lang.Object
     {
         /// <summary>Null until media is loaded on the receiver.</summary>
         public MediaStatus MediaStatus { get; private set; }

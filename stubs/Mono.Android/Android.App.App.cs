@@ -24,12 +24,15 @@ namespace Android.App
 		/// manifest declares, becomes Application.Context.
 		/// </summary>
 		public static Application Start (string packageName, IEnumerable<string> declaredPermissions) =>
-			Start (packageName, declaredPermissions, null, 0, null);
+			Start (packageName, declaredPermissions, null, 0, null, null);
 
-		/// <summary>The same, with the manifest's android:versionName, android:versionCode and application label.</summary>
-		public static Application Start (string packageName, IEnumerable<string> declaredPermissions, string versionName, int versionCode, string label)
+		/// <summary>The same, with the manifest's android:versionName, android:versionCode, application label and application meta-data.</summary>
+		public static Application Start (string packageName, IEnumerable<string> declaredPermissions, string versionName, int versionCode, string label,
+			IDictionary<string, string> metaData)
 		{
 			var app = new Application { packageName = packageName, VersionName = versionName, VersionCode = versionCode, Label = label };
+			foreach (var entry in metaData ?? new Dictionary<string, string> ())
+				app.MetaData.PutString (entry.Key, entry.Value);
 			app.declared.UnionWith (declaredPermissions ?? Enumerable.Empty<string> ());
 			context = app;
 			return app;
@@ -40,6 +43,7 @@ namespace Android.App
 		internal string VersionName { get; private set; }
 		internal int VersionCode { get; private set; }
 		internal string Label { get; private set; }
+		internal Bundle MetaData { get; } = new Bundle ();
 
 		/// <summary>The system's permission dialog: a declared permission is granted (the user allows it), any other is denied.</summary>
 		internal Permission[] Request (string[] permissions)

@@ -39,8 +39,14 @@ namespace Android.Content.PM
 			return new PackageInfo { PackageName = app.PackageName, VersionName = app.VersionName, VersionCode = app.VersionCode, ApplicationInfo = GetApplicationInfo (packageName) };
 		}
 
-		internal ApplicationInfo GetApplicationInfo (string packageName) =>
-			new ApplicationInfo { PackageName = Installed (packageName).PackageName, Label = Installed (packageName).Label };
+		internal ApplicationInfo GetApplicationInfo (string packageName) => GetApplicationInfo (packageName, 0);
+
+		/// <summary>With PackageInfoFlags.MetaData the info carries the application's meta-data.</summary>
+		public ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags)
+		{
+			var app = Installed (packageName);
+			return new ApplicationInfo { PackageName = app.PackageName, Label = app.Label, MetaData = flags.HasFlag (PackageInfoFlags.MetaData) ? app.MetaData : null };
+		}
 
 		static Android.App.Application Installed (string packageName)
 		{
@@ -58,6 +64,12 @@ namespace Android.Content.PM
 		}
 	}
 
+	[System.Flags]
+	public enum PackageInfoFlags
+	{
+		MetaData = 128,
+	}
+
 	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public sealed class PackageInfo : Java.Lang.Object
 	{
@@ -72,6 +84,7 @@ namespace Android.Content.PM
 	{
 		public string PackageName { get; internal set; }
 		internal string Label { get; set; }
+		public Android.OS.Bundle MetaData { get; internal set; }
 
 		/// <summary>The application's label (android:label), or its package name when it has none.</summary>
 		public string LoadLabel (PackageManager pm) => string.IsNullOrEmpty (Label) ? PackageName : Label;
