@@ -82,6 +82,18 @@ namespace CalvaVio.Forms
             MessagingCenter.Send<object, InformationArgs>(Current, MessageType.Information.ToString(), new InformationArgs { NavigationState = state });
         }
 
+        /// <summary>The app goes to the background: the player hears it as "AppLifecycle" Background.</summary>
+        protected override void OnSleep()
+        {
+            MessagingCenter.Send(this, "AppLifecycle", AppState.Background);
+        }
+
+        /// <summary>The app comes back: the player hears it as "AppLifecycle" Foreground.</summary>
+        protected override void OnResume()
+        {
+            MessagingCenter.Send(this, "AppLifecycle", AppState.Foreground);
+        }
+
         static void StartNorteZo(WatchLive watchLive)
         {
             var concurrency = watchLive.Concurrency;

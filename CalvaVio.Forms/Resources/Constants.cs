@@ -3,8 +3,8 @@ using Newtonsoft.Json.Linq;
 namespace CalvaVio.Forms.Resources
 {
     /// <summary>
-    /// Constants of the app head: the deep-link scheme, the Kochava app id and the configuration
-    /// the cast receiver gets when a session starts.
+    /// Constants of the app head: the deep-link scheme, the Kochava app id, the affiliate cue type
+    /// and the configuration the cast receiver gets when a session starts.
     /// </summary>
     public static class Constants
     {
@@ -12,6 +12,16 @@ namespace CalvaVio.Forms.Resources
         public const string deepLinkBase = "gcmobile://";
 
         public const string Kochava_Android_Prod = "YOUR_KOCHAVA_ANDROID_APP_GUID";
+
+        /// <summary>The cue type of an ad break that the viewer's local affiliate fills.</summary>
+        public const string AffiliateCueType = "affiliate";
+
+        /// <summary>
+        /// Whether an ad cue's type marks an affiliate's break, whose ads are asked for under the
+        /// affiliate's site section.
+        /// </summary>
+        public static bool IsAffiliate(string cueType) =>
+            string.Equals(cueType, AffiliateCueType, System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The receiver's configuration for the device the session runs on, in the receiver's

@@ -1,3 +1,4 @@
+using System;
 using Xamarin.Forms;
 namespace CalvaVio.Forms.Data.Ads
 {
@@ -21,5 +22,14 @@ namespace CalvaVio.Forms.Data.Ads
         }
 
         public bool IsLarge { get; set; }
+
+        /// <summary>The article the banner stands in, sent with the ad request; null outside an article.</summary>
+        public string ArticleId { get; set; }
+
+        /// <summary>Asks the platform's banner to load its ad (it loads one at most).</summary>
+        public event Action LoadRequestEvent;
+
+        /// <summary>Called when the banner comes into view.</summary>
+        public void RequestLoad() => LoadRequestEvent?.Invoke();
     }
 }
