@@ -13,7 +13,7 @@ using Android.Widget;
 using Com.Adobe.Mobile;
 using Com.Moat.Analytics.Mobile.Nby;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using FormsAppCompatActivity = Xamarin.Forms.Platform.Android.FormsAppCompatActivity;
 using Google.Ads.Identifier;
 using FFImageLoading;
 using FFImageLoading.Forms.Platform;
@@ -47,6 +47,9 @@ namespace CalvaVio.Forms.Droid
 	[IntentFilter(new[] { Intent.ActionView }, DataScheme = "gcmobile", Categories = new[] { Intent.CategoryDefault, Intent.CategoryBrowsable })]
     public class MainActivity : FormsAppCompatActivity, Android.Gms.Cast.Framework.ISessionManagerListener, Android.Gms.Cast.CastClass.IMessageReceivedCallback
     {
+        /// <summary>The cast receiver's custom channel: the receiver config and the player's messages.</summary>
+        public const string kCastMessageNamespace = "urn:x-cast:com.nbcsports.leap-player";
+
         internal static MainActivity Instance { get; private set; }
         public CastContext CastContext;
         // This stays "" until an ad ID is read on the analytics worker thread.
@@ -246,8 +249,8 @@ namespace CalvaVio.Forms.Droid
 
                 // The namespace must match on the send and the callback registration, or receiver
                 // replies will not reach OnMessageReceived.
-                castSession.SendMessage("urn:x-cast:com.nbcsports.leap-player", receiverConfig);
-                castSession.SetMessageReceivedCallbacks("urn:x-cast:com.nbcsports.leap-player", this);
+                castSession.SendMessage(kCastMessageNamespace, receiverConfig);
+                castSession.SetMessageReceivedCallbacks(kCastMessageNamespace, this);
                 DidConnectToDevice?.Invoke(castSession);
                 DependencyService.Get<ICastService>().UpdateCastStatus();
             }

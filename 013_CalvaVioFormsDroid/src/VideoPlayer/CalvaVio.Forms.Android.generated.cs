@@ -25,7 +25,11 @@ using Com.Adobe.Mediacore.Utils;
 using Com.Adobe.Primetime.VA.Simple;
 using Com.Moat.Analytics.Mobile.Nby;
 using CalvaVio.Forms.Controls;
+using CalvaVio.Forms.Data.Ads;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(CalvaVio.Forms.Controls.PlayerCastButton), typeof(CalvaVio.Forms.Droid.VideoPlayer.PlayerCastButton_Android))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(CalvaVio.Forms.Data.Ads.GCBannerAd), typeof(CalvaVio.Forms.Droid.Ads.GCBannerAdRenderer))]
 
 namespace CalvaVio.Forms.Droid.VideoPlayer
 {

@@ -40,6 +40,8 @@ using AAndroid = Android;
 using AContent = Android.Content;
 using Object = Java.Lang.Object;
 
+[assembly: ExportRenderer(typeof(CalvaVio.Forms.Controls.REPlayerXamarin), typeof(CalvaVio.Forms.Droid.VideoPlayer.REPlayerRenderer))]
+
 
 namespace CalvaVio.Forms.Droid.VideoPlayer
 {
