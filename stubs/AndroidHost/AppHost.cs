@@ -1,9 +1,9 @@
 // The Android system's part in running the app head (013), and no more: at process start it reads
 // the app's manifest, installs the Java side of the SDKs the app binds (JavaHost.Register), makes
-// the application (Application.Start, with the manifest's package and permissions) and lets the
-// push SDK take off; then it makes the manifest's launcher activity and drives its lifecycle. A
-// lifecycle call reaches the activity as on the device: a Java call (onCreate, onResume, ...) into
-// the managed peer, run on the main looper.
+// the application (Application.Start, with the manifest's package, permissions, version, label and
+// meta-data) and lets the push SDK take off; then it makes the manifest's launcher activity and
+// drives its lifecycle. A lifecycle call reaches the activity as on the device: a Java call
+// (onCreate, onResume, ...) into the managed peer, run on the main looper.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,7 +52,10 @@ namespace AndroidHost
             JavaHost.Register(typeof(FennoniaSdk.FennoniaAnalytics).Assembly);
             JavaHost.Register(typeof(ElnoNix.UAirship).Assembly);
 
-            var application = Application.Start(package, permissions);
+            var app = manifest.Element("application");
+            var metaData = app.Elements("meta-data").ToDictionary(m => (string)m.Attribute(AndroidNs + "name"), m => (string)m.Attribute(AndroidNs + "value"));
+            var application = Application.Start(package, permissions, (string)manifest.Attribute(AndroidNs + "versionName"),
+                (int?)manifest.Attribute(AndroidNs + "versionCode") ?? 0, (string)app.Attribute(AndroidNs + "label"), metaData);
             ElnoNix.Autopilot.AutomaticTakeOff(application);
 
             var launcher = manifest.Element("application").Elements("activity").First(a => a.Elements("intent-filter").Any(f =>
