@@ -65,6 +65,7 @@ namespace StandIn
             TagboardRoutes.Map(_app, data);
             TheTakeRoutes.Map(_app, data);
             ConcurrencyRoutes.Map(_app, data);
+            MediaRoutes.Map(_app, data);
 
             _app.StartAsync().GetAwaiter().GetResult();
             var address = _app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
