@@ -206,7 +206,8 @@ namespace Com.Adobe.Mediacore
             Player = player;
         }
 
-        internal MediaPlayer Player { get; }
+        /// <summary>Stand-in only: the player rendering into this view.</summary>
+        public MediaPlayer Player { get; }
     }
 
     public sealed class BufferControlParameters : Java.Lang.Object

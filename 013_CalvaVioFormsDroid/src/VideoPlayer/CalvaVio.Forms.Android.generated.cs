@@ -30,6 +30,7 @@ using Xamarin.Forms.Platform.Android;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(CalvaVio.Forms.Controls.PlayerCastButton), typeof(CalvaVio.Forms.Droid.VideoPlayer.PlayerCastButton_Android))]
 [assembly: Xamarin.Forms.ExportRenderer(typeof(CalvaVio.Forms.Data.Ads.GCBannerAd), typeof(CalvaVio.Forms.Droid.Ads.GCBannerAdRenderer))]
+[assembly: Xamarin.Forms.Dependency(typeof(CalvaVio.Forms.Droid.DependencyServices.AppVersionService))]
 
 namespace CalvaVio.Forms.Droid.VideoPlayer
 {

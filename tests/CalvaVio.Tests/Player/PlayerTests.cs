@@ -1,0 +1,242 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Gms.Cast;
+using Android.Gms.Cast.Framework;
+using AndroidLibraries;
+using CalvaVio.Forms.Data.Ads;
+using CalvaVio.Forms.DependencyServices;
+using CalvaVio.Forms.Droid.Ads;
+using CalvaVio.Tests.App;
+using CalvaVio.Tests.SignIn;
+using Com.Adobe.Mediacore;
+using Com.Adobe.Mediacore.Metadata;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using FormsApp = CalvaVio.Forms.App;
+
+namespace CalvaVio.Tests.VideoPlayer
+{
+    /// <summary>
+    /// The app head's video player (013 VideoPlayer) with the app started as the Android host
+    /// starts it: a REPlayerXamarin rendered through the Forms platform by its exported renderer,
+    /// playing on the media player stand-in, reporting to the control and to the analytics
+    /// stand-ins. NorteZoManager and the app's statics are one per process, so these run in the
+    /// sign-in tests' collection.
+    /// </summary>
+    [Collection("SignIn")]
+    public class PlayerTests : IClassFixture<AppStart>
+    {
+        readonly AppStart app;
+        readonly SignInHost signIn;
+
+        public PlayerTests(AppStart app, SignInHost signIn)
+        {
+            this.app = app;
+            this.signIn = signIn;
+        }
+
+        static bool Logged(string start) => StandInLog.Lines.Any(l => l.StartsWith(start));
+
+        [Fact]
+        public void LiveStreamByPidPlaysWithItsAdSettingsAndSession()
+        {
+            using (var page = new PlayerPage(app, signIn))
+            {
+                var stream = page.PlayStream("LIVE1");
+                AppStart.Eventually(() => page.Player.IsPlaying);
+
+                // The signed URL reached the stream's host, and the resource carries the ad settings.
+                Assert.Contains(app.Server.Requests, r => r.StartsWith("GET /static/streams/LIVE1/master.m3u8?hdnts=") && r.EndsWith(" 200"));
+                var item = page.Native.CurrentItem;
+                Assert.True(item.IsLive);
+                Assert.Same(AdSignalingMode.ManifestCues, item.Config.AdSignalingMode);
+                var custom = ((AuditudeSettings)item.Resource.Metadata).CustomParameters;
+                Assert.Equal("calvavio_live", custom.GetValue("SITE_SECTION_ID"));
+                Assert.Equal("preroll", custom.GetValue("AD_OPPORTUNITY_ID"));
+                Assert.Equal("9001", custom.GetValue("ASSET_ID"));
+                Assert.Equal(FormsApp.Config.Vod.SfidAndroid, custom.GetValue("SF_ID"));
+                Assert.StartsWith(signIn.Manager.GetFWTarget() + "&_fw_devicemodel=", custom.GetValue("MVPD"));
+                Assert.Equal("WSTN", page.Player.AffiliateCode);
+
+                // The viewer's concurrency session runs while the stream plays.
+                Assert.Single(signIn.Sessions(PlayerPage.Provider, page.Subject));
+
+                // Playing reached the analytics: heartbeat, comScore and the video analytics (its
+                // playback state and the rate the player plays at).
+                Assert.True(Logged("[heartbeat] trackSessionStart(media{name=" + stream.Title + ", id=9001, length=-1, streamType=linear}"));
+                AppStart.Eventually(() => Logged("[heartbeat] trackPlay()"));
+                Assert.True(Logged("[comscore] StreamingAnalytics.notifyPlay() asset {ns_st_ci=9001"));
+                Assert.True(PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_state" && a[1] is System.Collections.IList v && v.Count == 1 && v[0]?.ToString() == "PLAYING") > 0);
+                AppStart.Eventually(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_bitrate") > 0);
+
+                // The live edge moves on while it plays.
+                var range = page.Native.PlaybackRange.End;
+                AppStart.Eventually(() => page.Native.PlaybackRange.End > range + 2000);
+                Assert.True(page.Player.IsPlaying);
+            }
+            AppStart.Eventually(() => signIn.Sessions(PlayerPage.Provider, signIn.Manager.UpstreamUserID).Count == 0);
+        }
+
+        [Fact]
+        public void UnsignedStreamIsRefusedAndThePlayerGivesUp()
+        {
+            using var page = new PlayerPage(app, signIn);
+            var stream = page.Stream("LIVE1");
+            PlayerPage.OnMain(() => page.Player.PlayPID(stream, stream.Stream.StreamPath));
+
+            AppStart.Eventually(() => page.Player.ErrorMessage != null);
+            Assert.Equal("Playlist load failed: HTTP 403", page.Player.ErrorMessage);
+            Assert.False(page.Player.IsPlaying);
+            Assert.True(PlayerPage.Calls("reportPlaybackFailed", a => a[0] as string == "Playlist load failed: HTTP 403") > 0);
+        }
+
+        [Fact]
+        public void ClipPlaysToTheEnd()
+        {
+            using var page = new PlayerPage(app, signIn, "calvavio_vod");
+            var clip = new CalvaVio.Forms.Data.Models.ContentHeader(app.Server.BaseUrl + "/static/video/v1004") { Title = "Round one highlights", ExternalAdId = "ad-1004" };
+            PlayerPage.OnMain(() => page.Player.PlayClip(clip));
+
+            AppStart.Eventually(() => page.Player.IsPlaying);
+            Assert.Equal("vod", ((AuditudeSettings)page.Native.CurrentItem.Resource.Metadata).CustomParameters.GetValue("AD_OPPORTUNITY_ID"));
+            AppStart.Eventually(() => page.Player.IsComplete);
+            Assert.False(page.Player.IsPlaying);
+            Assert.Same(MediaPlayerStatus.Complete, page.Native.Status);
+            Assert.True(Logged("[heartbeat] trackSessionStart(media{name=Round one highlights, id=ad-1004, length=3, streamType=vod}"));
+            Assert.True(Logged("[heartbeat] trackComplete()"));
+            Assert.True(Logged("[comscore] StreamingAnalytics.notifyEnd() asset {ns_st_ci=0, ns_st_pr=Round one highlights"));
+        }
+
+        [Fact]
+        public void PauseSeekAndStop()
+        {
+            using var page = new PlayerPage(app, signIn, "calvavio_vod");
+            page.PlayMedia("vod.m3u8", "Range session");
+            AppStart.Eventually(() => page.Player.IsPlaying);
+
+            PlayerPage.OnMain(page.Player.TogglePlayPause);
+            AppStart.Eventually(() => !page.Player.IsPlaying);
+            Assert.Same(MediaPlayerStatus.Paused, page.Native.Status);
+            AppStart.Eventually(() => Logged("[heartbeat] trackPause()"));
+
+            var seeked = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            PlayerPage.OnMain(() => page.Player.Seek(12.7, done => seeked.TrySetResult(done)));
+            Assert.True(seeked.Task.Wait(TimeSpan.FromSeconds(10)) && seeked.Task.Result);
+            Assert.Equal(12000, page.Native.CurrentTime);
+            Assert.True(Logged("[heartbeat] trackEvent(SeekComplete)"));
+
+            PlayerPage.OnMain(page.Player.TogglePlayPause);
+            AppStart.Eventually(() => page.Player.IsPlaying);
+            AppStart.Eventually(() => page.Player.Position >= 12);
+
+            // Stop pauses; the content stays loaded.
+            PlayerPage.OnMain(page.Player.Stop);
+            AppStart.Eventually(() => page.Native.Status == MediaPlayerStatus.Paused);
+            Assert.False(page.Player.IsPlaying);
+            Assert.NotNull(page.Native.CurrentItem);
+        }
+
+        [Fact]
+        public void ClosedCaptionsOfTheContentCanBeShown()
+        {
+            using var page = new PlayerPage(app, signIn, "calvavio_vod");
+            page.PlayMedia("vod.m3u8", "Captioned lesson");
+            AppStart.Eventually(() => page.Player.CaptionLanguages != null);
+            Assert.Equal(new[] { "en", "es" }, page.Player.CaptionLanguages);
+
+            bool shown = false;
+            PlayerPage.OnMain(() => shown = page.Player.SelectCaptions("es"));
+            Assert.True(shown);
+            Assert.Equal("Spanish", page.Native.CurrentItem.SelectedClosedCaptionsTrack.Name);
+            Assert.Equal(MediaPlayer.Visibility.Visible, page.Native.CCVisibility);
+
+            PlayerPage.OnMain(() => shown = page.Player.SelectCaptions(null));
+            Assert.False(shown);
+            Assert.Equal(MediaPlayer.Visibility.Invisible, page.Native.CCVisibility);
+        }
+
+        [Fact]
+        public void CueInTheContentPlaysAnAdBreak()
+        {
+            using var page = new PlayerPage(app, signIn, "calvavio_vod");
+            var breaks = PlayerPage.Calls("reportAdBreakStarted");
+            page.PlayMedia("cue.m3u8", "Cued clip");
+
+            AppStart.Eventually(() => page.Player.IsComplete);
+            // The cue (a splice-out of 1 s at 1 s, its CAID naming an affiliate break with pos=mid1)
+            // became a mid-roll request with the cue's key-value and the device's location.
+            Assert.Contains("[auditude] resolve(brk1, MidRoll at 1000 ms for 1000 ms, zone YOUR_AUDITUDE_ZONE_ID, SITE_SECTION_ID=calvavio_vod, "
+                + "AD_OPPORTUNITY_ID=midroll, FW_PARAMS=pos=mid1&ltlg=40.7484,-73.9857) -> 1 ads", StandInLog.Lines);
+            Assert.True(Logged("[heartbeat] trackEvent(AdBreakStart, adBreak{name=midroll, position=2"));
+            Assert.True(Logged("[heartbeat] trackEvent(AdStart, ad{name=unknown, id=brk1-1, position=1, length=1}"));
+            Assert.True(Logged("[heartbeat] trackEvent(AdBreakComplete)"));
+            Assert.Equal(breaks + 1, PlayerPage.Calls("reportAdBreakStarted"));
+            Assert.False(page.Player.IsPlayingAd);
+        }
+
+        [Fact]
+        public async Task CastSessionLoadsTheStreamOnTheReceiver()
+        {
+            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
+            using var page = new PlayerPage(app, signIn);
+            var stream = page.PlayStream("LIVE1");
+            AppStart.Eventually(() => page.Player.IsPlaying);
+
+            sessionManager.StartSession(new CastDevice("device-9", "Living Room TV"));
+            try
+            {
+                AppStart.Eventually(() => page.Player.IsCasting);
+                var session = sessionManager.CurrentCastSession;
+                var media = session.RemoteMediaClient.MediaInfo;
+                Assert.Equal(page.Player.GetLeapConfigUrl("LIVE1"), media.ContentId);
+                Assert.EndsWith("/static/cast/leap/LIVE1", media.ContentId);
+                Assert.Equal(MediaInfo.StreamTypeLive, media.StreamType);
+                Assert.Equal("LIVE1", media.CustomData.GetString("pid"));
+                Assert.Equal(stream.AdobeSerializedToken, media.CustomData.GetString("token"));
+                Assert.Equal(stream.Title, media.Metadata.GetString(MediaMetadata.KeyTitle));
+                Assert.Equal("Living Room TV", page.Player.CastDeviceName);
+                Assert.Contains(session.SentMessages, m => m.Namespace == "urn:x-cast:com.nbcsports.leap-player" && m.Message.Contains("\"event\":\"mediaConfig\""));
+                // The phone stops playing while the receiver plays.
+                AppStart.Eventually(() => page.Native.Status == MediaPlayerStatus.Paused);
+                AppStart.Eventually(() => DependencyService.Get<ICastService>().CastStatus() == CastStatus.Playing);
+            }
+            finally
+            {
+                sessionManager.EndCurrentSession(true);
+            }
+            AppStart.Eventually(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
+            await Task.CompletedTask;
+        }
+
+        [Fact]
+        public void BannerAdLoadsWithItsAdUnit()
+        {
+            var ad = new GCBannerAd { AdUnitId = "ca-app-pub-3940256099/6300978111", ArticleId = "1004" };
+            IVisualElementRenderer renderer = null;
+            PlayerPage.OnMain(() => renderer = Platform.CreateRendererWithContext(ad, app.Activity));
+            var banner = Assert.IsType<GCBannerAdRenderer>(renderer);
+
+            PlayerPage.OnMain(ad.RequestLoad);
+            AppStart.Eventually(() => banner.AdLoaded);
+            Assert.Contains("[admob] AdView.loadAd(ca-app-pub-3940256099/6300978111, BANNER 320x50, testDevices [TEST_DEVICE_ID_1, TEST_DEVICE_ID_2], "
+                + "extras {app=calvavio, type=android, articleid=1004}) -> loaded", StandInLog.Lines);
+            Assert.Contains("[moat] WebAdTracker(AdView).startTracking()", StandInLog.Lines);
+
+            PlayerPage.OnMain(renderer.Dispose);
+            Assert.Contains("[moat] WebAdTracker(AdView).stopTracking()", StandInLog.Lines);
+        }
+
+        [Fact]
+        public void AppVersionComesFromTheInstalledPackage()
+        {
+            var version = DependencyService.Get<IAppVersionService>();
+
+            Assert.Equal("CalvaVio", version.GetApplicationName());
+            Assert.Equal("5.0.0", version.GetVersionNumber());
+            Assert.Equal("1", version.GetBuildNumber());
+            Assert.Throws<InvalidOperationException>(version.ForceCrashApp);
+        }
+    }
+}
