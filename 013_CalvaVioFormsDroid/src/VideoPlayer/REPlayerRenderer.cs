@@ -390,7 +390,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			NativePlayer.AddEventListener(MediaPlayerEvent.StatusChanged, PlayBackListener);
 			NativePlayer.AddEventListener(MediaPlayerEvent.CaptionsUpdated, PlayBackListener);
 			NativePlayer.AddEventListener(MediaPlayerEvent.TimelineUpdated, PlayBackListener);
-			NativePlayer.AddEventListener(MediaPlayerEvent.PlaybackRangeUpdated, PlayBackListener);
+			NativePlayer.AddEventListener(MediaPlayerEvent.RatePlaying, PlayBackListener);
 
 			NativePlayer.AddEventListener(MediaPlayerEvent.AdStart, AdPlayBackListener);
 			NativePlayer.AddEventListener(MediaPlayerEvent.AdComplete, AdPlayBackListener);
@@ -420,7 +420,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                 NativePlayer.RemoveEventListener(MediaPlayerEvent.StatusChanged, PlayBackListener);
                 NativePlayer.RemoveEventListener(MediaPlayerEvent.CaptionsUpdated, PlayBackListener);
                 NativePlayer.RemoveEventListener(MediaPlayerEvent.TimelineUpdated, PlayBackListener);
-                NativePlayer.RemoveEventListener(MediaPlayerEvent.PlaybackRangeUpdated, PlayBackListener);
+                NativePlayer.RemoveEventListener(MediaPlayerEvent.RatePlaying, PlayBackListener);
                 this.PlayBackListener.Dispose();
             }
 
