@@ -177,7 +177,7 @@ namespace CalvaVio.Tests.VideoPlayer
         }
 
         [Fact]
-        public async Task CastSessionLoadsTheStreamOnTheReceiver()
+        public void CastSessionLoadsTheStreamOnTheReceiver()
         {
             var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
             using var page = new PlayerPage(app, signIn);
@@ -207,7 +207,6 @@ namespace CalvaVio.Tests.VideoPlayer
                 sessionManager.EndCurrentSession(true);
             }
             AppStart.Eventually(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
-            await Task.CompletedTask;
         }
 
         [Fact]
@@ -222,7 +221,7 @@ namespace CalvaVio.Tests.VideoPlayer
             AppStart.Eventually(() => banner.AdLoaded);
             Assert.Contains("[admob] AdView.loadAd(ca-app-pub-3940256099/6300978111, BANNER 320x50, testDevices [TEST_DEVICE_ID_1, TEST_DEVICE_ID_2], "
                 + "extras {app=calvavio, type=android, articleid=1004}) -> loaded", StandInLog.Lines);
-            Assert.Contains("[moat] WebAdTracker(AdView).startTracking()", StandInLog.Lines);
+            AppStart.Eventually(() => StandInLog.Lines.Contains("[moat] WebAdTracker(AdView).startTracking()"));
 
             PlayerPage.OnMain(renderer.Dispose);
             Assert.Contains("[moat] WebAdTracker(AdView).stopTracking()", StandInLog.Lines);
