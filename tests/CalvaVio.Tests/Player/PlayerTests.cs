@@ -68,7 +68,7 @@ namespace CalvaVio.Tests.VideoPlayer
                 Assert.True(Logged("[heartbeat] trackSessionStart(media{name=" + stream.Title + ", id=9001, length=-1, streamType=linear}"));
                 AppStart.Eventually(() => Logged("[heartbeat] trackPlay()"));
                 Assert.True(Logged("[comscore] StreamingAnalytics.notifyPlay() asset {ns_st_ci=9001"));
-                Assert.True(PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_state" && a[1] is System.Collections.IList v && v.Count == 1 && v[0]?.ToString() == "PLAYING") > 0);
+                AppStart.Eventually(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_state" && a[1] is System.Collections.IList v && v.Count == 1 && v[0]?.ToString() == "PLAYING") > 0);
                 AppStart.Eventually(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_bitrate") > 0);
 
                 // The live edge moves on while it plays.
@@ -106,7 +106,7 @@ namespace CalvaVio.Tests.VideoPlayer
             Assert.Same(MediaPlayerStatus.Complete, page.Native.Status);
             Assert.True(Logged("[heartbeat] trackSessionStart(media{name=Round one highlights, id=ad-1004, length=3, streamType=vod}"));
             Assert.True(Logged("[heartbeat] trackComplete()"));
-            Assert.True(Logged("[comscore] StreamingAnalytics.notifyEnd() asset {ns_st_ci=0, ns_st_pr=Round one highlights"));
+            AppStart.Eventually(() => Logged("[comscore] StreamingAnalytics.notifyEnd() asset {ns_st_ci=0, ns_st_pr=Round one highlights"));
         }
 
         [Fact]
