@@ -197,7 +197,7 @@ namespace CalvaVio.Tests.VideoPlayer
                 Assert.Equal(stream.AdobeSerializedToken, media.CustomData.GetString("token"));
                 Assert.Equal(stream.Title, media.Metadata.GetString(MediaMetadata.KeyTitle));
                 Assert.Equal("Living Room TV", page.Player.CastDeviceName);
-                Assert.Contains(session.SentMessages, m => m.Namespace == "urn:x-cast:com.nbcsports.leap-player" && m.Message.Contains("\"event\":\"mediaConfig\""));
+                Assert.Contains(session.SentMessages, m => m.Namespace == CalvaVio.Forms.Droid.MainActivity.kCastMessageNamespace && m.Message.Contains("\"event\":\"mediaConfig\""));
                 // The phone stops playing while the receiver plays.
                 AppStart.Eventually(() => page.Native.Status == MediaPlayerStatus.Paused);
                 AppStart.Eventually(() => DependencyService.Get<ICastService>().CastStatus() == CastStatus.Playing);
