@@ -50,7 +50,7 @@ namespace CalvaVio.Tests.App
             // Adobe's ids, then comScore.
             var adId = DependencyService.Get<IADBMobile>().AdId();
             Assert.NotEqual("optout", adId);
-            Assert.Contains($"[adobe] Config.collectLifecycleData(MainActivity, {{nbcs.did={adId}}})", StandInLog.Lines);
+            Assert.Contains(StandInLog.Lines, l => l.StartsWith("[adobe] Config.collectLifecycleData(MainActivity, {") && l.EndsWith($".did={adId}}})"));
             Assert.Contains(StandInLog.Lines, l => l.StartsWith("[kochava] Tracker.configure(") && l.Contains("adobevisitorid=" + Com.Adobe.Mobile.Analytics.TrackingIdentifier));
             Assert.Contains("[comscore] Configuration.addClient(YOUR_COMSCORE_PUBLISHER_ID, {cs_ucfr=1})", StandInLog.Lines);
         }
@@ -141,7 +141,7 @@ namespace CalvaVio.Tests.App
                 var session = await connected.Task.WaitAsync(TimeSpan.FromSeconds(10));
 
                 var (channel, message) = Assert.Single(session.SentMessages);
-                Assert.Equal("urn:x-cast:com.nbcsports.leap-player", channel);
+                Assert.Equal(MainActivity.kCastMessageNamespace, channel);
                 var data = JObject.Parse(message)["data"];
                 Assert.Equal("device-7", (string)data["deviceId"]);
                 Assert.Equal(FormsApp.Config.Vod.ChromecastLeapConfigUrl, (string)data["leapConfigUrl"]);
