@@ -25,6 +25,7 @@ namespace StandIn
     {
         readonly WebApplication _app;
         readonly List<string> _requests = new List<string>();
+        readonly GolfIdAccounts _accounts;
 
         /// <summary>http://127.0.0.1:port, no trailing slash.</summary>
         public string BaseUrl { get; }
@@ -54,7 +55,7 @@ namespace StandIn
             });
 
             var data = new Data();
-            var accounts = new GolfIdAccounts(data);
+            var accounts = _accounts = new GolfIdAccounts(data);
             ConfigRoutes.Map(_app, data);
             ArticleRoutes.Map(_app, data, accounts);
             GolfIdRoutes.Map(_app, accounts);
@@ -70,6 +71,16 @@ namespace StandIn
             _app.StartAsync().GetAwaiter().GetResult();
             var address = _app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             BaseUrl = address.TrimEnd('/');
+        }
+
+        /// <summary>
+        /// The golf-id subscriptions answer unpaid: only a test's own call makes one active.
+        /// </summary>
+        public void SetSubscription(string userName, int productTypeId, bool active)
+        {
+            foreach (var subscription in _accounts.ByName(userName)["subscriptions"].Children<Newtonsoft.Json.Linq.JObject>())
+                if ((int)subscription["productTypeId"] == productTypeId)
+                    subscription["productIsActive"] = active;
         }
 
         /// <summary>Starts a server on 127.0.0.1, on a free port unless one is given.</summary>

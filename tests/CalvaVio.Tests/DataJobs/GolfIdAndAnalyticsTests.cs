@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using AndroidLibraries;
@@ -30,8 +31,18 @@ namespace CalvaVio.Tests.DataJobs
             var golfId = FormsApp.GolfIdService;
             var articles = DataLayer.Articles();
 
+            var server = Services.ServerFixture.SharedServer;
+            const string subscriptions = "GET /golfid/api/rest/channel/331/customers/jdoe/subscriptions?producttypeid=9 200";
+            var checks = server.Requests.Count(r => r == subscriptions);
+            golfId.StartWebLogin();
+            AppStart.Eventually(() => golfId.LoggedIn && server.Requests.Count(r => r == subscriptions) > checks);
+            Assert.False(golfId.GolfIdUser.IsGolfPass);
+            // The golf pass only once the viewer has bought one, here set by the test itself.
+            server.SetSubscription("jdoe", 9, true);
+            golfId.Logout();
             golfId.StartWebLogin();
             AppStart.Eventually(() => golfId.LoggedIn && golfId.GolfIdUser.IsGolfPass);
+            server.SetSubscription("jdoe", 9, false);
 
             var user = golfId.GolfIdUser;
             Assert.Equal(("jdoe", "9b2f6d1e-4c1a-4f0b-8f57-2d9e5a6c7b10", "JD"), (user.Username, user.GUID, user.GetInitials()));
