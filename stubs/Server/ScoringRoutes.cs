@@ -2,7 +2,7 @@
 // POST {server}/scoring/api/{Controller}/{Action} with a JSON body and Basic auth (401 without a
 // known credential). Answers are the scoring API's own contract types (019) built from
 // data/scoring.json; golfer names and pictures are joined in from its golfers. Request bodies are
-// read as plain JSON (019's request converters accept no JSON true/false, which the client sends).
+// read as plain JSON.
 using System;
 using System.Collections.Generic;
 using System.Linq;

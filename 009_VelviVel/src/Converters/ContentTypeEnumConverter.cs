@@ -26,10 +26,6 @@ namespace VelviVel.Converters
 				case "gallery": return ContentType.gallery;
 				case "leaderboard": return ContentType.leaderboard;
 				case "tv_schedule": return ContentType.tvSchedule;
-				case "golfer": return ContentType.golfer;
-				case "tournament": return ContentType.tournament;
-				case "schedule": return ContentType.schedule;
-				case "widget": return ContentType.widget;
 				case "video":
 				// Both "video" and "video_page" map to the same video value.
 				case "video_page":

@@ -37,7 +37,7 @@ namespace CalvaVio.Tests.DataJobs
             golfId.StartWebLogin();
             AppStart.Eventually(() => golfId.LoggedIn && server.Requests.Count(r => r == subscriptions) > checks);
             Assert.False(golfId.GolfIdUser.IsGolfPass);
-            // The golf pass only once the viewer has bought one, here set by the test itself.
+            // The subscription is active only once the test's own call sets it.
             server.SetSubscription("jdoe", 9, true);
             golfId.Logout();
             golfId.StartWebLogin();

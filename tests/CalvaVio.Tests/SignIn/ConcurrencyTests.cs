@@ -89,6 +89,8 @@ namespace CalvaVio.Tests.SignIn
 
             // Paused, no beat comes for several intervals.
             manager.UpdatePlayStatusForConcurrency(false);
+            // A beat already on its way when paused may still land: count after it.
+            Thread.Sleep(SignInHost.HeartbeatMs);
             var paused = host.Requests(beat);
             Thread.Sleep(3 * SignInHost.HeartbeatMs);
             Assert.Equal(paused, host.Requests(beat));

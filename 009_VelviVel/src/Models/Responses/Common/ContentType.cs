@@ -35,7 +35,7 @@ namespace VelviVel.Models.Responses.Common
 		videoLead = 7,
 		livevideo = 8,
 		/// <summary>
-		/// Home page element kinds the app maps (ContentHeader).
+		/// Home page element kinds the app maps (ContentHeader); the converter does not read them.
 		/// </summary>
 		golfer = 9,
 		tournament = 10,
