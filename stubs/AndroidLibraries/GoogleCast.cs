@@ -103,16 +103,6 @@ namespace Android.Gms.Cast.Framework
         {
             get { lock (sent) return sent.ToArray(); }
         }
-
-        /// <summary>Stand-in only: the receiver sends a message on a channel; its callback hears it on the main looper.</summary>
-        public void ReceiveMessage(string @namespace, string message)
-        {
-            CastClass.IMessageReceivedCallback callback;
-            lock (callbacks)
-                callbacks.TryGetValue(@namespace, out callback);
-            if (callback != null)
-                new Handler(Looper.MainLooper).Post(() => callback.OnMessageReceived(CastDevice, @namespace, message));
-        }
     }
 
     [Register("com/google/android/gms/cast/framework/SessionManager", DoNotGenerateAcw = true)]

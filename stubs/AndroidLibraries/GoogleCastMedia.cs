@@ -210,14 +210,8 @@ namespace Android.Gms.Cast.Framework
         {
             var item = menu.FindItem(menuResourceId) ?? throw new Java.Lang.IllegalArgumentException("menu doesn't contain a menu item whose ID is " + menuResourceId + ".");
             item.ActionProviderClass ??= "androidx.mediarouter.app.MediaRouteActionProvider";
-            Selectors[item.ItemId] = Selector(context);
             return item;
         }
-
-        /// <summary>Stand-in only: the route selector set up on a menu item.</summary>
-        public static string RouteSelectorOf(IMenuItem item) => Selectors.TryGetValue(item.ItemId, out var selector) ? selector : null;
-
-        static readonly Dictionary<int, string> Selectors = new Dictionary<int, string>();
 
         static string Selector(Context context) => "cast:" + CastContext.GetSharedInstance(context).CastOptions?.ReceiverApplicationId;
     }

@@ -67,7 +67,6 @@ namespace Com.Adobe.Mediacore
         public static readonly MediaPlayerEvent StatusChanged = new MediaPlayerEvent("STATUS_CHANGED");
         public static readonly MediaPlayerEvent CaptionsUpdated = new MediaPlayerEvent("CAPTIONS_UPDATED");
         public static readonly MediaPlayerEvent TimelineUpdated = new MediaPlayerEvent("TIMELINE_UPDATED");
-        public static readonly MediaPlayerEvent PlaybackRangeUpdated = new MediaPlayerEvent("PLAYBACK_RANGE_UPDATED");
         public static readonly MediaPlayerEvent RatePlaying = new MediaPlayerEvent("RATE_PLAYING");
         public static readonly MediaPlayerEvent PlayStart = new MediaPlayerEvent("PLAY_START");
         public static readonly MediaPlayerEvent AdBreakStart = new MediaPlayerEvent("AD_BREAK_START");
@@ -97,7 +96,6 @@ namespace Com.Adobe.Mediacore
     public interface IStatusChangeEventListener : IEventListener { void OnStatusChanged(MediaPlayerStatusChangeEvent p0); }
     public interface ICaptionsUpdatedEventListener : IEventListener { void OnCaptionsUpdated(MediaPlayerItemEvent p0); }
     public interface ITimelineUpdatedEventListener : IEventListener { void OnTimelineUpdated(TimelineEvent p0); }
-    public interface IPlaybackRangeUpdatedEventListener : IEventListener { void OnPlaybackRangeUpdated(MediaPlayerItemEvent p0); }
     public interface IPlaybackRatePlayingEventListener : IEventListener { void OnRatePlaying(PlaybackRateEvent p0); }
     public interface IPlayStartEventListener : IEventListener { void OnPlayStart(); }
     public interface IAdBreakStartedEventListener : IEventListener { void OnAdBreakStarted(AdBreakPlaybackEvent p0); }
@@ -670,12 +668,7 @@ namespace Com.Adobe.Mediacore
         void Advance(long elapsed)
         {
             if (item.IsLive && elapsed > 0)
-            {
-                var before = (playlist.Duration + liveExtra) / playlist.TargetDuration;
                 liveExtra += elapsed;
-                if ((playlist.Duration + liveExtra) / playlist.TargetDuration != before)
-                    Raise(MediaPlayerEvent.PlaybackRangeUpdated, (IPlaybackRangeUpdatedEventListener l) => l.OnPlaybackRangeUpdated(new MediaPlayerItemEvent(item)));
-            }
             if (playingBreak != null)
             {
                 adElapsed += elapsed;

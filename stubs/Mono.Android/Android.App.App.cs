@@ -21,12 +21,9 @@ namespace Android.App
 
 		/// <summary>
 		/// The process start: the application of the manifest's package, with the permissions the
-		/// manifest declares, becomes Application.Context.
+		/// manifest declares, its android:versionName, android:versionCode, application label and
+		/// application meta-data, becomes Application.Context.
 		/// </summary>
-		public static Application Start (string packageName, IEnumerable<string> declaredPermissions) =>
-			Start (packageName, declaredPermissions, null, 0, null, null);
-
-		/// <summary>The same, with the manifest's android:versionName, android:versionCode, application label and application meta-data.</summary>
 		public static Application Start (string packageName, IEnumerable<string> declaredPermissions, string versionName, int versionCode, string label,
 			IDictionary<string, string> metaData)
 		{

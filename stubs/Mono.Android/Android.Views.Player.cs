@@ -136,13 +136,5 @@ namespace Android.App
 		public Android.Views.MenuInflater MenuInflater => menuInflater ??= new Android.Views.MenuInflater (this);
 
 		public virtual bool OnCreateOptionsMenu (Android.Views.IMenu menu) => true;
-
-		/// <summary>Stand-in only: the system's call for the options menu; returns the menu made.</summary>
-		public Android.Views.IMenu CreateOptionsMenu ()
-		{
-			var menu = new Android.Views.Menu ();
-			OnCreateOptionsMenu (menu);
-			return menu;
-		}
 	}
 }

@@ -129,11 +129,6 @@ namespace Java.Interop
 			get { lock (gate) return calls.ToArray (); }
 		}
 
-		public static void ClearCalls ()
-		{
-			lock (gate) calls.Clear ();
-		}
-
 		static JavaCall Record (string className, string method, object[] args)
 		{
 			var call = new JavaCall { Class = className, Method = method, Args = args };

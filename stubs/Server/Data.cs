@@ -68,8 +68,6 @@ namespace StandIn
             return await reader.ReadToEndAsync();
         }
 
-        public static async Task<T> Body<T>(HttpRequest request) => JsonConvert.DeserializeObject<T>(await Text(request));
-
         public static string Query(HttpRequest request, string name) => request.Query.TryGetValue(name, out var v) ? v.ToString() : null;
 
         public static int? QueryInt(HttpRequest request, string name) => int.TryParse(Query(request, name), out var i) ? i : null;

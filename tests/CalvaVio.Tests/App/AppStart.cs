@@ -25,7 +25,7 @@ namespace CalvaVio.Tests.App
             host.Create();
             host.Resume();
             // The analytics start on a worker thread; comScore is the last of them.
-            Eventually(() => StandInLog.Lines.Contains("[comscore] Analytics.start()"));
+            Wait.Until(() => StandInLog.Lines.Contains("[comscore] Analytics.start()"));
             return (server, host);
         });
 
@@ -38,12 +38,5 @@ namespace CalvaVio.Tests.App
             _ = Started.Value;
         }
 
-        public static void Eventually(Func<bool> condition)
-        {
-            var until = DateTime.UtcNow.AddSeconds(10);
-            while (!condition() && DateTime.UtcNow < until)
-                Thread.Sleep(20);
-            Assert.True(condition());
-        }
     }
 }

@@ -88,7 +88,7 @@ namespace CalvaVio.Tests.App
             Assert.StartsWith("gcmobile://login?access-token=", link);
 
             app.Host.OpenLink(link);
-            AppStart.Eventually(() => FormsApp.GolfIdService.LoggedIn);
+            Wait.Until(() => FormsApp.GolfIdService.LoggedIn);
             Assert.Equal("9b2f6d1e-4c1a-4f0b-8f57-2d9e5a6c7b10", FormsApp.GolfUserId);
 
             FormsApp.GolfIdService.Logout();

@@ -35,13 +35,13 @@ namespace CalvaVio.Tests.DataJobs
             const string subscriptions = "GET /golfid/api/rest/channel/331/customers/jdoe/subscriptions?producttypeid=9 200";
             var checks = server.Requests.Count(r => r == subscriptions);
             golfId.StartWebLogin();
-            AppStart.Eventually(() => golfId.LoggedIn && server.Requests.Count(r => r == subscriptions) > checks);
+            Wait.Until(() => golfId.LoggedIn && server.Requests.Count(r => r == subscriptions) > checks);
             Assert.False(golfId.GolfIdUser.IsGolfPass);
             // The subscription is active only once the test's own call sets it.
             server.SetSubscription("jdoe", 9, true);
             golfId.Logout();
             golfId.StartWebLogin();
-            AppStart.Eventually(() => golfId.LoggedIn && golfId.GolfIdUser.IsGolfPass);
+            Wait.Until(() => golfId.LoggedIn && golfId.GolfIdUser.IsGolfPass);
             server.SetSubscription("jdoe", 9, false);
 
             var user = golfId.GolfIdUser;

@@ -45,7 +45,7 @@ namespace CalvaVio.Tests.VideoPlayer
             using (var page = new PlayerPage(app, signIn))
             {
                 var stream = page.PlayStream("LIVE1");
-                AppStart.Eventually(() => page.Player.IsPlaying);
+                Wait.Until(() => page.Player.IsPlaying);
 
                 // The signed URL reached the stream's host, and the resource carries the ad settings.
                 Assert.Contains(app.Server.Requests, r => r.StartsWith("GET /static/streams/LIVE1/master.m3u8?hdnts=") && r.EndsWith(" 200"));
@@ -66,17 +66,17 @@ namespace CalvaVio.Tests.VideoPlayer
                 // Playing reached the analytics: heartbeat, comScore and the video analytics (its
                 // playback state and the rate the player plays at).
                 Assert.True(Logged("[heartbeat] trackSessionStart(media{name=" + stream.Title + ", id=9001, length=-1, streamType=linear}"));
-                AppStart.Eventually(() => Logged("[heartbeat] trackPlay()"));
+                Wait.Until(() => Logged("[heartbeat] trackPlay()"));
                 Assert.True(Logged("[comscore] StreamingAnalytics.notifyPlay() asset {ns_st_ci=9001"));
-                AppStart.Eventually(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_state" && a[1] is System.Collections.IList v && v.Count == 1 && v[0]?.ToString() == "PLAYING") > 0);
-                AppStart.Eventually(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_bitrate") > 0);
+                Wait.Until(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_state" && a[1] is System.Collections.IList v && v.Count == 1 && v[0]?.ToString() == "PLAYING") > 0);
+                Wait.Until(() => PlayerPage.Calls("reportPlaybackMetric", a => a[0] as string == "Fennonia.playback_bitrate") > 0);
 
                 // The live edge moves on while it plays.
                 var range = page.Native.PlaybackRange.End;
-                AppStart.Eventually(() => page.Native.PlaybackRange.End > range + 2000);
+                Wait.Until(() => page.Native.PlaybackRange.End > range + 2000);
                 Assert.True(page.Player.IsPlaying);
             }
-            AppStart.Eventually(() => signIn.Sessions(PlayerPage.Provider, signIn.Manager.UpstreamUserID).Count == 0);
+            Wait.Until(() => signIn.Sessions(PlayerPage.Provider, signIn.Manager.UpstreamUserID).Count == 0);
         }
 
         [Fact]
@@ -86,7 +86,7 @@ namespace CalvaVio.Tests.VideoPlayer
             var stream = page.Stream("LIVE1");
             PlayerPage.OnMain(() => page.Player.PlayPID(stream, stream.Stream.StreamPath));
 
-            AppStart.Eventually(() => page.Player.ErrorMessage != null);
+            Wait.Until(() => page.Player.ErrorMessage != null);
             Assert.Equal("Playlist load failed: HTTP 403", page.Player.ErrorMessage);
             Assert.False(page.Player.IsPlaying);
             Assert.True(PlayerPage.Calls("reportPlaybackFailed", a => a[0] as string == "Playlist load failed: HTTP 403") > 0);
@@ -99,14 +99,14 @@ namespace CalvaVio.Tests.VideoPlayer
             var clip = new CalvaVio.Forms.Data.Models.ContentHeader(app.Server.BaseUrl + "/static/video/v1004") { Title = "Round one highlights", ExternalAdId = "ad-1004" };
             PlayerPage.OnMain(() => page.Player.PlayClip(clip));
 
-            AppStart.Eventually(() => page.Player.IsPlaying);
+            Wait.Until(() => page.Player.IsPlaying);
             Assert.Equal("vod", ((AuditudeSettings)page.Native.CurrentItem.Resource.Metadata).CustomParameters.GetValue("AD_OPPORTUNITY_ID"));
-            AppStart.Eventually(() => page.Player.IsComplete);
+            Wait.Until(() => page.Player.IsComplete);
             Assert.False(page.Player.IsPlaying);
             Assert.Same(MediaPlayerStatus.Complete, page.Native.Status);
             Assert.True(Logged("[heartbeat] trackSessionStart(media{name=Round one highlights, id=ad-1004, length=3, streamType=vod}"));
             Assert.True(Logged("[heartbeat] trackComplete()"));
-            AppStart.Eventually(() => Logged("[comscore] StreamingAnalytics.notifyEnd() asset {ns_st_ci=0, ns_st_pr=Round one highlights"));
+            Wait.Until(() => Logged("[comscore] StreamingAnalytics.notifyEnd() asset {ns_st_ci=0, ns_st_pr=Round one highlights"));
         }
 
         [Fact]
@@ -114,12 +114,12 @@ namespace CalvaVio.Tests.VideoPlayer
         {
             using var page = new PlayerPage(app, signIn, "calvavio_vod");
             page.PlayMedia("vod.m3u8", "Range session");
-            AppStart.Eventually(() => page.Player.IsPlaying);
+            Wait.Until(() => page.Player.IsPlaying);
 
             PlayerPage.OnMain(page.Player.TogglePlayPause);
-            AppStart.Eventually(() => !page.Player.IsPlaying);
+            Wait.Until(() => !page.Player.IsPlaying);
             Assert.Same(MediaPlayerStatus.Paused, page.Native.Status);
-            AppStart.Eventually(() => Logged("[heartbeat] trackPause()"));
+            Wait.Until(() => Logged("[heartbeat] trackPause()"));
 
             var seeked = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             PlayerPage.OnMain(() => page.Player.Seek(12.7, done => seeked.TrySetResult(done)));
@@ -128,12 +128,12 @@ namespace CalvaVio.Tests.VideoPlayer
             Assert.True(Logged("[heartbeat] trackEvent(SeekComplete)"));
 
             PlayerPage.OnMain(page.Player.TogglePlayPause);
-            AppStart.Eventually(() => page.Player.IsPlaying);
-            AppStart.Eventually(() => page.Player.Position >= 12);
+            Wait.Until(() => page.Player.IsPlaying);
+            Wait.Until(() => page.Player.Position >= 12);
 
             // Stop pauses; the content stays loaded.
             PlayerPage.OnMain(page.Player.Stop);
-            AppStart.Eventually(() => page.Native.Status == MediaPlayerStatus.Paused);
+            Wait.Until(() => page.Native.Status == MediaPlayerStatus.Paused);
             Assert.False(page.Player.IsPlaying);
             Assert.NotNull(page.Native.CurrentItem);
         }
@@ -143,7 +143,7 @@ namespace CalvaVio.Tests.VideoPlayer
         {
             using var page = new PlayerPage(app, signIn, "calvavio_vod");
             page.PlayMedia("vod.m3u8", "Captioned lesson");
-            AppStart.Eventually(() => page.Player.CaptionLanguages != null);
+            Wait.Until(() => page.Player.CaptionLanguages != null);
             Assert.Equal(new[] { "en", "es" }, page.Player.CaptionLanguages);
 
             bool shown = false;
@@ -164,7 +164,7 @@ namespace CalvaVio.Tests.VideoPlayer
             var breaks = PlayerPage.Calls("reportAdBreakStarted");
             page.PlayMedia("cue.m3u8", "Cued clip");
 
-            AppStart.Eventually(() => page.Player.IsComplete);
+            Wait.Until(() => page.Player.IsComplete);
             // The cue (a splice-out of 1 s at 1 s, its CAID naming an affiliate break with pos=mid1)
             // became a mid-roll request with the cue's key-value and the device's location.
             Assert.Contains("[auditude] resolve(brk1, MidRoll at 1000 ms for 1000 ms, zone YOUR_AUDITUDE_ZONE_ID, SITE_SECTION_ID=calvavio_vod, "
@@ -182,12 +182,12 @@ namespace CalvaVio.Tests.VideoPlayer
             var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
             using var page = new PlayerPage(app, signIn);
             var stream = page.PlayStream("LIVE1");
-            AppStart.Eventually(() => page.Player.IsPlaying);
+            Wait.Until(() => page.Player.IsPlaying);
 
             sessionManager.StartSession(new CastDevice("device-9", "Living Room TV"));
             try
             {
-                AppStart.Eventually(() => page.Player.IsCasting);
+                Wait.Until(() => page.Player.IsCasting);
                 var session = sessionManager.CurrentCastSession;
                 var media = session.RemoteMediaClient.MediaInfo;
                 Assert.Equal(page.Player.GetLeapConfigUrl("LIVE1"), media.ContentId);
@@ -199,14 +199,14 @@ namespace CalvaVio.Tests.VideoPlayer
                 Assert.Equal("Living Room TV", page.Player.CastDeviceName);
                 Assert.Contains(session.SentMessages, m => m.Namespace == CalvaVio.Forms.Droid.MainActivity.kCastMessageNamespace && m.Message.Contains("\"event\":\"mediaConfig\""));
                 // The phone stops playing while the receiver plays.
-                AppStart.Eventually(() => page.Native.Status == MediaPlayerStatus.Paused);
-                AppStart.Eventually(() => DependencyService.Get<ICastService>().CastStatus() == CastStatus.Playing);
+                Wait.Until(() => page.Native.Status == MediaPlayerStatus.Paused);
+                Wait.Until(() => DependencyService.Get<ICastService>().CastStatus() == CastStatus.Playing);
             }
             finally
             {
                 sessionManager.EndCurrentSession(true);
             }
-            AppStart.Eventually(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
+            Wait.Until(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
         }
 
         [Fact]
@@ -218,10 +218,10 @@ namespace CalvaVio.Tests.VideoPlayer
             var banner = Assert.IsType<GCBannerAdRenderer>(renderer);
 
             PlayerPage.OnMain(ad.RequestLoad);
-            AppStart.Eventually(() => banner.AdLoaded);
+            Wait.Until(() => banner.AdLoaded);
             Assert.Contains("[admob] AdView.loadAd(ca-app-pub-3940256099/6300978111, BANNER 320x50, testDevices [TEST_DEVICE_ID_1, TEST_DEVICE_ID_2], "
                 + "extras {app=calvavio, type=android, articleid=1004}) -> loaded", StandInLog.Lines);
-            AppStart.Eventually(() => StandInLog.Lines.Contains("[moat] WebAdTracker(AdView).startTracking()"));
+            Wait.Until(() => StandInLog.Lines.Contains("[moat] WebAdTracker(AdView).startTracking()"));
 
             PlayerPage.OnMain(renderer.Dispose);
             Assert.Contains("[moat] WebAdTracker(AdView).stopTracking()", StandInLog.Lines);

@@ -96,7 +96,7 @@ namespace CalvaVio.Tests.SignIn
             Assert.Equal(paused, host.Requests(beat));
 
             manager.UpdatePlayStatusForConcurrency(true);
-            SignInHost.Eventually(() => host.Requests(beat) > paused);
+            Wait.Until(() => host.Requests(beat) > paused);
         }
 
         [Fact]
@@ -106,7 +106,7 @@ namespace CalvaVio.Tests.SignIn
 
             manager.TerminateConcurrencySession();
 
-            SignInHost.Eventually(() => host.Requests("DELETE " + Sessions + Subject + "/" + session + " 204") == 1);
+            Wait.Until(() => host.Requests("DELETE " + Sessions + Subject + "/" + session + " 204") == 1);
             Assert.Empty(host.Sessions(Provider, Subject));
         }
     }

@@ -73,7 +73,7 @@ namespace CalvaVio.Tests.SignIn
         {
             Manager.TerminateConcurrencySession();
             foreach (var (mvpd, subject) in signedIn.Keys)
-                Eventually(() => Sessions(mvpd, subject).Count == 0);
+                Tests.Wait.Until(() => Sessions(mvpd, subject).Count == 0);
         }
 
         /// <summary>Signs in with the provider and waits until the SDK has answered the three metadata requests that follow.</summary>
@@ -83,7 +83,7 @@ namespace CalvaVio.Tests.SignIn
             var login = NextLogin(e => e.IsLoggedIn);
             Manager.SetSelectedMVPD(new MVPD { Id = providerId });
             Wait(login);
-            Eventually(() => MetadataAnswers() >= answered + 3);
+            Tests.Wait.Until(() => MetadataAnswers() >= answered + 3);
             signedIn[(providerId, Manager.UpstreamUserID)] = true;
         }
 
@@ -141,13 +141,6 @@ namespace CalvaVio.Tests.SignIn
             return task.Result;
         }
 
-        public static void Eventually(Func<bool> condition)
-        {
-            var until = DateTime.UtcNow.AddSeconds(10);
-            while (!condition() && DateTime.UtcNow < until)
-                System.Threading.Thread.Sleep(10);
-            Assert.True(condition());
-        }
 
         /// <summary>Ends the manager's session (and so its heartbeats) before the server stops.</summary>
         public void Dispose()

@@ -41,13 +41,13 @@ namespace CalvaVio.Tests.SignIn
             Assert.True(manager.GetAuthStatus());
             Assert.Contains(host.Apm.LoginUrls, url => url.Contains("mvpd_id=StandInSatellite") && url.Contains("requestor_id=" + SignInHost.Requestor));
             // The authentication tracking event carries the viewer's id, kept as GUID.
-            SignInHost.Eventually(() => host.Apm.Tracking.Any(t => t.Event == 0 && t.Data[0] == "true"));
+            Wait.Until(() => host.Apm.Tracking.Any(t => t.Event == 0 && t.Data[0] == "true"));
             Assert.Equal(host.Apm.Tracking.First(t => t.Event == 0 && t.Data[0] == "true").Data[2], manager.GUID);
 
             // On a later start the app knows no provider yet: the SDK names the signed-in one.
             manager.Mvpd = null;
             manager.GetAuthentication();
-            SignInHost.Eventually(() => manager.Mvpd != null);
+            Wait.Until(() => manager.Mvpd != null);
             Assert.Equal("StandInSatellite", manager.Mvpd.Id);
             Assert.Equal("Stand-in Satellite", manager.Mvpd.DisplayName);
         }
@@ -59,7 +59,7 @@ namespace CalvaVio.Tests.SignIn
 
             // Signed out, authentication asks the viewer to pick a provider.
             manager.GetAuthentication();
-            SignInHost.Eventually(() => !host.Apm.ProviderLists.IsEmpty);
+            Wait.Until(() => !host.Apm.ProviderLists.IsEmpty);
             host.Apm.ProviderLists.TryDequeue(out var lists);
 
             // The served manifests: which list each provider is in, and its logo (the top-bar logo
@@ -126,7 +126,7 @@ namespace CalvaVio.Tests.SignIn
             Assert.True(manager.HBA_Status);
             Assert.False(string.IsNullOrEmpty(manager.UpstreamUserID));
             // The upstream id wins over the sign-in service's own user id (the GUID).
-            SignInHost.Eventually(() => !string.IsNullOrEmpty(manager.GUID));
+            Wait.Until(() => !string.IsNullOrEmpty(manager.GUID));
             Assert.NotEqual(manager.GUID, manager.UpstreamUserID);
         }
 
