@@ -1,9 +1,9 @@
-// Stand-in for the Android launcher starting the app (the start): `dotnet run --project stubs/AndroidHost [-- <deep link>]`. Starts the stand-in server
-// in-process, points the app's one config setting (CALVAVIO_CONFIG_URL) at it, starts the app as
-// Android does (AppHost) and drives the launcher activity: create, resume, the deep link given on
-// the command line (if any), pause, destroy. It prints what reaches the Java side (JavaHost's call
-// record), the stand-ins' lines, the requests the server answered and the navigation the app asks
-// for.
+// Stand-in for the Android launcher starting the app (the start): `dotnet run --project
+// stubs/AndroidHost [-- <deep link>]`. Starts the stand-in server in-process, points the app's one
+// config setting (CALVAVIO_CONFIG_URL) at it, starts the app as Android does (AppHost) and drives
+// the launcher activity: create, resume, the deep link given on the command line (if any), pause,
+// destroy. It prints what reaches the Java side (JavaHost's call record), the stand-ins' lines, the
+// requests the server answered and the navigation the app asks for.
 using System;
 using System.Linq;
 using System.Threading;
