@@ -50,7 +50,7 @@ namespace Akavache
 
         /// <summary>The folder of the persistent stores: the user's local application data, then the application name.</summary>
         internal static string StoreFolder => Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), ApplicationName);
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), ApplicationName);
 
         public static IBlobCache LocalMachine
         {

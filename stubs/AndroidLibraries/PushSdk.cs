@@ -4,8 +4,8 @@
 // and the Java side of its FCM module (com/elnonix/push/fcm: FcmPushProvider and
 // AirshipFirebaseIntegration, which 007 binds; JavaHost.Register installs them). On the device
 // the SDK takes off at process start with the autopilot class the app's manifest names; here
-// Autopilot.AutomaticTakeOff, or the first UAirship.Shared(), takes off with the app's Autopilot
-// subclass. A message FCM delivers is shown as a notification only while push and user
+// Autopilot.AutomaticTakeOff, or the first UAirship.Shared(), takes off with the Autopilot subclass
+// whose Java name the application's com.elnonix.autopilot meta-data gives. A message FCM delivers is shown as a notification only while push and user
 // notifications are both on. Push stand-in: one line per call.
 using System;
 using System.Collections.Generic;
@@ -40,16 +40,20 @@ namespace ElnoNix
 
 		/// <summary>
 		/// Takes off with the app's Autopilot subclass, once per process (what the SDK does at
-		/// process start on the device). Nothing happens when the app has no Autopilot.
+		/// process start on the device). Nothing happens when the manifest names no Autopilot.
 		/// </summary>
 		public static void AutomaticTakeOff (Context context)
 		{
-			UAirship.TakeOff (context, FindAutopilot ());
+			UAirship.TakeOff (context, FindAutopilot (context));
 		}
 
-		/// <summary>The app's Autopilot subclass (on the device, the class its manifest names).</summary>
-		static Type FindAutopilot ()
+		/// <summary>The Autopilot subclass whose [Register] Java name the manifest's com.elnonix.autopilot meta-data gives.</summary>
+		static Type FindAutopilot (Context context)
 		{
+			var metaData = context.PackageManager.GetApplicationInfo (context.PackageName, Android.Content.PM.PackageInfoFlags.MetaData).MetaData;
+			var name = metaData?.GetString ("com.elnonix.autopilot");
+			if (name == null)
+				return null;
 			var sdk = typeof (Autopilot).Assembly.GetName ().Name;
 			return AppDomain.CurrentDomain.GetAssemblies ()
 				.Where (a => !a.IsDynamic && a.GetReferencedAssemblies ().Any (r => r.Name == sdk))
@@ -60,7 +64,8 @@ namespace ElnoNix
 						return e.Types.Where (t => t != null).ToArray ();
 					}
 				})
-				.FirstOrDefault (t => typeof (Autopilot).IsAssignableFrom (t) && !t.IsAbstract && t.GetConstructor (Type.EmptyTypes) != null);
+				.FirstOrDefault (t => typeof (Autopilot).IsAssignableFrom (t) && !t.IsAbstract && t.GetConstructor (Type.EmptyTypes) != null
+					&& t.GetCustomAttribute<RegisterAttribute> (false)?.Name.Replace ('/', '.') == name.Replace ('/', '.'));
 		}
 	}
 

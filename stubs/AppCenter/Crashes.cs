@@ -20,7 +20,7 @@ namespace Microsoft.AppCenter.Crashes
     public static class Crashes
     {
         static readonly string CrashFile = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppCenter", "last-crash.txt");
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "AppCenter", "last-crash.txt");
 
         static readonly ErrorReport LastSessionReport;
 

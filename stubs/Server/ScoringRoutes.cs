@@ -1,14 +1,17 @@
 // Part of the stand-in server (see StandInServer.cs): the scoring API 011 ObveFenService calls,
 // POST {server}/scoring/api/{Controller}/{Action} with a JSON body and Basic auth (401 without a
 // known credential). Answers are the scoring API's own contract types (019) built from
-// data/scoring.json; golfer names and pictures are joined in from its golfers. Request bodies are
-// read as plain JSON.
+// data/scoring.json; golfer names and pictures are joined in from its golfers, and leaderboard
+// positions are worked out from the scores. Each request body is read into its 019 contract and
+// checked with 019's rules (its converters and validation attributes); a refusal answers 400.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Routing;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TELRATEC.Scoring.Common.Contracts;
@@ -23,9 +26,8 @@ namespace StandIn
 {
     static class ScoringRoutes
     {
-        public static void Map(WebApplication app, Data data)
+        public static void Map(WebApplication app, JObject scoring)
         {
-            var scoring = data.Load("scoring");
             var credentials = scoring["apiUsers"].Values<string>().ToList();
             var tours = scoring["tours"].ToObject<List<Tour>>();
             var golfers = scoring["golfers"].Children<JObject>().ToList();
@@ -54,10 +56,11 @@ namespace StandIn
                 return brief;
             }
             // The leaderboard of an event as asked: golfers in the sort asked for, at most limit.
-            Leaderboard Board(GolfEvent e, int limit, string sort, bool scorecards, bool weather, bool playOffs)
+            Leaderboard Board(GolfEvent e, int limit, string sort, bool? scorecards, bool? weather, bool? playOffs)
             {
                 var board = e.Leaderboard;
                 board.Golfers.ForEach(g => Brief(g));
+                Rank(board.Golfers);
                 IEnumerable<LeaderboardGolfer> sorted = sort switch
                 {
                     "surname" => board.Golfers.OrderBy(g => g.LastName).ThenBy(g => g.FirstName),
@@ -66,10 +69,10 @@ namespace StandIn
                 };
                 board.Golfers = sorted.Take(limit).ToList();
                 var shown = board.Golfers.Select(g => g.GolferId ?? 0).ToHashSet();
-                board.Scorecards = scorecards ? board.Scorecards.Where(s => shown.Contains(s.GolferId)).ToList() : new List<Scorecard>();
-                board.HasWeather = weather && board.EventWeather != null;
+                board.Scorecards = scorecards == true ? board.Scorecards.Where(s => shown.Contains(s.GolferId)).ToList() : new List<Scorecard>();
+                board.HasWeather = weather == true && board.EventWeather != null;
                 if (!board.HasWeather) board.EventWeather = null;
-                if (!playOffs) board.PlayOff = null;
+                if (playOffs != true) board.PlayOff = null;
                 return board;
             }
             bool Active(GolfEvent e) => e.StartDate?.Date <= today && today <= e.EndDate?.Date;
@@ -83,43 +86,38 @@ namespace StandIn
             });
 
             // Events carry their leaderboard's status and type; the golfers come from GetLeaderboard.
-            api.MapPost("/Events/GetEvents", async (HttpRequest r) =>
+            Post<GetEventsRequest>(api, "/Events/GetEvents", (r, body) =>
             {
-                var body = await Body(r);
-                var ids = body["EventIDs"]?.Values<int>().ToList() ?? new List<int>();
-                var events = Events().Where(e => ids.Contains(e.Key)).ToList();
-                events.ForEach(e => Board(e, 0, null, false, Flag(body, "IncludeAllWeather"), true));
+                var events = Events().Where(e => body.EventIDs.Contains(e.Key)).ToList();
+                events.ForEach(e => Board(e, 0, null, false, body.IncludeAllWeather, true));
                 return Http.Json(r, new GetEventsResponse { Events = events });
             });
 
             // Events on today, each with its leaderboard's first ScoreLimit golfers in SortType order.
-            api.MapPost("/Events/GetActiveEvents", async (HttpRequest r) =>
+            Post<GetActiveEventsRequest>(api, "/Events/GetActiveEvents", (r, body) =>
             {
-                var body = await Body(r);
                 var events = Events().Where(Active).ToList();
-                var limit = Flag(body, "BriefOnly") ? 0 : (int?)body["ScoreLimit"] ?? 0;
-                events.ForEach(e => Board(e, limit, (string)body["SortType"], false, Flag(body, "IncludeAllWeather"), false));
+                var limit = body.BriefOnly == true ? 0 : body.ScoreLimit;
+                events.ForEach(e => Board(e, limit, body.SortType, false, body.IncludeAllWeather, false));
                 return Http.Json(r, new GetActiveEventsResponse { Events = events });
             });
 
-            api.MapPost("/Events/GetLeaderboard", async (HttpRequest r) =>
+            Post<GetLeaderboardRequest>(api, "/Events/GetLeaderboard", (r, body) =>
             {
-                var body = await Body(r);
-                var e = Events().FirstOrDefault(x => x.Key == (int?)body["EventID"]);
+                var e = Events().FirstOrDefault(x => x.Key == body.EventID);
                 if (e == null) return Results.NotFound();
-                var board = Board(e, int.MaxValue, "score", Flag(body, "IncludeScorecards"), Flag(body, "IncludeAllWeather"), Flag(body, "IncludePlayOffs"));
+                var board = Board(e, int.MaxValue, "score", body.IncludeScorecards, body.IncludeAllWeather, body.IncludePlayOffs);
                 return Http.Json(r, new GetLeaderboardResponse { Leaderboard = board });
             });
 
-            api.MapPost("/Events/GetMajors", (HttpRequest r) => Http.Json(r, new GetMajorsResponse { Majors = scoring["majors"].ToObject<List<Major>>() }));
-            api.MapPost("/Events/GetSpecialEvents", (HttpRequest r) => Http.Json(r, new GetSpecialEventsReponse { SpecialEvents = scoring["specials"].ToObject<List<Special>>() }));
+            Post<GetMajorsRequest>(api, "/Events/GetMajors", (r, body) => Http.Json(r, new GetMajorsResponse { Majors = scoring["majors"].ToObject<List<Major>>() }));
+            Post<GetSpecialEventsRequest>(api, "/Events/GetSpecialEvents", (r, body) => Http.Json(r, new GetSpecialEventsReponse { SpecialEvents = scoring["specials"].ToObject<List<Special>>() }));
 
             // Groups of the event, only those with GolferID when one is given.
-            api.MapPost("/Events/GetEventTeetime", async (HttpRequest r) =>
+            Post<GetEventTeetimeRequest>(api, "/Events/GetEventTeetime", (r, body) =>
             {
-                var body = await Body(r);
-                var eventId = (int?)body["EventID"];
-                var golferId = (int?)body["GolferID"];
+                var eventId = body.EventID;
+                var golferId = body.GolferID;
                 var groups = scoring["teeTimes"].Children<JObject>()
                     .Where(g => (int)g["EventID"] == eventId && (golferId == null || g["GolferIds"].Values<int>().Contains(golferId.Value)))
                     .Select(g =>
@@ -131,39 +129,33 @@ namespace StandIn
                 return Http.Json(r, new GetEventTeetimeResponse { EventTeeTimes = groups });
             });
 
-            api.MapPost("/Golfer/GetGolfer", async (HttpRequest r) =>
+            Post<GetGolferRequest>(api, "/Golfer/GetGolfer", (r, body) =>
             {
-                var body = await Body(r);
-                var golfer = GolferOf((int?)body["GolferID"] ?? 0);
-                return golfer == null ? Results.NotFound() : Http.Json(r, new GetGolferResponse { Golfer = Trim(golfer, body) });
+                var golfer = GolferOf(body.GolferID);
+                return golfer == null ? Results.NotFound() : Http.Json(r, new GetGolferResponse { Golfer = Trim(golfer, body.IncludeBio, body.IncludeStats, body.IncludePerformance, body.IncludeTours, body.IncludeTourExtendedBio) });
             });
 
-            api.MapPost("/Golfer/GetGolfers", async (HttpRequest r) =>
+            Post<GetGolfersRequest>(api, "/Golfer/GetGolfers", (r, body) =>
             {
-                var body = await Body(r);
-                var found = (body["GolferIDs"]?.Values<int>() ?? Enumerable.Empty<int>()).Select(GolferOf).Where(g => g != null);
-                return Http.Json(r, new GetGolfersResponse { Golfers = found.Select(g => Trim(g, body)).ToList() });
+                var found = body.GolferIDs.Select(GolferOf).Where(g => g != null);
+                return Http.Json(r, new GetGolfersResponse { Golfers = found.Select(g => Trim(g, body.IncludeBio, body.IncludeStats, body.IncludePerformance, body.IncludeTours, body.IncludeTourExtendedBio)).ToList() });
             });
 
             // Names starting with those given, by surname, one page of PageSize.
-            api.MapPost("/Golfer/SearchGolfers", async (HttpRequest r) =>
+            Post<SearchGolfersRequest>(api, "/Golfer/SearchGolfers", (r, body) =>
             {
-                var body = await Body(r);
                 bool Starts(JToken name, string part) => string.IsNullOrEmpty(part) || ((string)name).StartsWith(part, StringComparison.OrdinalIgnoreCase);
-                var matches = golfers.Where(g => Starts(g["LastName"], (string)body["LastName"]) && Starts(g["FirstName"], (string)body["FirstName"]))
+                var matches = golfers.Where(g => Starts(g["LastName"], body.LastName) && Starts(g["FirstName"], body.FirstName))
                     .OrderBy(g => (string)g["LastName"]).Select(g => Brief(new BriefGolfer { GolferId = (int)g["Key"] })).ToList();
-                var size = Math.Max(1, (int?)body["PageSize"] ?? 10);
-                var page = Math.Max(1, (int?)body["PageNumber"] ?? 1);
-                return Http.Json(r, new SearchGolfersResponse { Golfers = matches.Skip((page - 1) * size).Take(size).ToList(), TotalGolfers = matches.Count });
+                return Http.Json(r, new SearchGolfersResponse { Golfers = matches.Skip((body.PageNumber - 1) * body.PageSize).Take(body.PageSize).ToList(), TotalGolfers = matches.Count });
             });
 
             // The golfer's stats in the event, by round; Round and StatID narrow them.
-            api.MapPost("/Stat/GetTournamentStats", async (HttpRequest r) =>
+            Post<GetTournamentStatsRequest>(api, "/Stat/GetTournamentStats", (r, body) =>
             {
-                var body = await Body(r);
-                var e = Events().FirstOrDefault(x => x.Key == (int?)body["EventID"]);
+                var e = Events().FirstOrDefault(x => x.Key == body.EventID);
                 if (e == null) return Results.NotFound();
-                int? golferId = (int?)body["GolferID"], round = (int?)body["Round"], statId = (int?)body["StatID"];
+                int? golferId = body.GolferID, round = body.Round, statId = body.StatID;
                 var rows = scoring["stats"].Children<JObject>().Where(s => (int)s["EventID"] == e.Key
                     && (golferId == null || (int)s["GolferID"] == golferId) && (round == null || (int)s["Round"] == round) && (statId == null || (int)s["StatKey"] == statId));
                 var stats = new TournamentStats
@@ -187,65 +179,94 @@ namespace StandIn
                 IsAlive = true, CurrentDate = DateTime.UtcNow.ToString("u"), DeployedVersion = "stand-in",
             }));
 
-            api.MapPost("/Tour/GetTours", (HttpRequest r) => Http.Json(r, new GetToursResponse { Tours = tours.OrderBy(t => t.Priority).ToList() }));
+            Post<GetToursRequest>(api, "/Tour/GetTours", (r, body) => Http.Json(r, new GetToursResponse { Tours = tours.OrderBy(t => t.Priority).ToList() }));
 
             // The tour's air times starting inside [StartTime, EndTime].
-            api.MapPost("/Tour/GetAirTimes", async (HttpRequest r) =>
+            Post<GetAirTimesRequest>(api, "/Tour/GetAirTimes", (r, body) =>
             {
-                var body = await Body(r);
-                var from = (DateTime?)body["StartTime"] ?? DateTime.MinValue;
-                var to = (DateTime?)body["EndTime"] ?? DateTime.MaxValue;
+                var from = body.StartTime ?? DateTime.MinValue;
+                var to = body.EndTime ?? DateTime.MaxValue;
                 var airTimes = scoring["airTimes"].ToObject<List<AirTime>>()
-                    .Where(a => a.TourKey == (int?)body["TourId"] && a.StartTime >= from && a.StartTime <= to).ToList();
+                    .Where(a => a.TourKey == body.TourId && a.StartTime >= from && a.StartTime <= to).ToList();
                 return Http.Json(r, new GetAirTimesResponse { AirTimes = airTimes });
             });
 
             // The tour's events of Year, each with its first Top golfers.
-            api.MapPost("/Tour/GetTourEvents", async (HttpRequest r) =>
+            Post<GetEventsByTourRequest>(api, "/Tour/GetTourEvents", (r, body) =>
             {
-                var body = await Body(r);
-                var events = Events().Where(e => e.Tours.Any(t => t.Key == (int?)body["TourID"]) && e.StartDate?.Year == (int?)body["Year"]).ToList();
-                events.ForEach(e => Board(e, (int?)body["Top"] ?? 0, "score", false, false, false));
+                var events = Events().Where(e => e.Tours.Any(t => t.Key == body.TourID) && e.StartDate?.Year == body.Year).ToList();
+                events.ForEach(e => Board(e, body.Top, "score", false, false, false));
                 return Http.Json(r, new GetEventsResponse { Events = events });
             });
 
-            api.MapPost("/Tour/GetGolfersByTour", async (HttpRequest r) =>
+            Post<GetGolfersByTourRequest>(api, "/Tour/GetGolfersByTour", (r, body) =>
             {
-                var body = await Body(r);
-                var members = golfers.Where(g => g["TourKeys"].Values<int>().Contains((int?)body["TourId"] ?? 0))
+                var members = golfers.Where(g => g["TourKeys"].Values<int>().Contains(body.TourId))
                     .Select(g => Brief(new BriefGolfer { GolferId = (int)g["Key"] })).ToList();
                 return Http.Json(r, new GetGolfersByTourResponse { Golfers = members });
             });
 
-            api.MapPost("/Tour/GetTourYears", async (HttpRequest r) =>
+            Post<GetGolfersByTourRequest>(api, "/Tour/GetTourYears", (r, body) =>
             {
-                var body = await Body(r);
-                var years = Events().Where(e => e.Tours.Any(t => t.Key == (int?)body["TourId"]) && e.StartDate != null)
+                var years = Events().Where(e => e.Tours.Any(t => t.Key == body.TourId) && e.StartDate != null)
                     .Select(e => e.StartDate.Value.Year).Distinct().OrderBy(y => y).ToList();
                 return Http.Json(r, new GetTourYearsResponse { TourYears = years });
             });
         }
 
-        static async System.Threading.Tasks.Task<JObject> Body(HttpRequest r)
+        /// <summary>
+        /// A route whose body is read into its 019 contract T and checked with 019's rules: its
+        /// converters while reading, then Validator with all properties. A refusal answers 400.
+        /// </summary>
+        static void Post<T>(RouteGroupBuilder api, string route, Func<HttpRequest, T, IResult> answer) where T : new()
         {
-            var text = await Http.Text(r);
-            return string.IsNullOrWhiteSpace(text) ? new JObject() : JObject.Parse(text);
+            api.MapPost(route, async (HttpRequest r) =>
+            {
+                T request;
+                try
+                {
+                    var text = await Http.Text(r);
+                    request = string.IsNullOrWhiteSpace(text) ? new T() : JsonConvert.DeserializeObject<T>(text);
+                    Validator.ValidateObject(request, new ValidationContext(request), validateAllProperties: true);
+                }
+                catch (Exception e)
+                {
+                    return Results.BadRequest(e.Message);
+                }
+                return answer(r, request);
+            });
         }
 
-        static bool Flag(JObject body, string name)
+        /// <summary>
+        /// Positions from the scores: the lowest total to par leads, golfers level share a
+        /// position ("T2") and the next position skips past them; golfers with a status (WD, CUT)
+        /// come after all the others, with no position.
+        /// </summary>
+        static void Rank(List<LeaderboardGolfer> golfers)
         {
-            var value = body[name];
-            return value != null && value.Type != JTokenType.Null && (value.Type == JTokenType.String ? bool.Parse((string)value) : (bool)value);
+            var playing = golfers.Where(g => string.IsNullOrEmpty(g.Status)).ToList();
+            foreach (var golfer in golfers)
+            {
+                if (!playing.Contains(golfer))
+                {
+                    golfer.SortHelp = 999;
+                    golfer.Position = "";
+                    continue;
+                }
+                golfer.SortHelp = 1 + playing.Count(g => g.OverallPar < golfer.OverallPar);
+                var tied = playing.Count(g => g.OverallPar == golfer.OverallPar) > 1;
+                golfer.Position = (tied ? "T" : "") + golfer.SortHelp;
+            }
         }
 
         /// <summary>The golfer with only the parts the request includes.</summary>
-        static Golfer Trim(Golfer golfer, JObject body)
+        static Golfer Trim(Golfer golfer, bool bio, bool stats, bool performance, bool tours, bool tourBio)
         {
-            if (!Flag(body, "IncludeBio")) golfer.Bio = null;
-            if (!Flag(body, "IncludeStats")) golfer.Stats = new List<GolferStats>();
-            if (!Flag(body, "IncludePerformance")) golfer.Performances = null;
-            if (!Flag(body, "IncludeTours")) golfer.RecentTours = null;
-            if (!Flag(body, "IncludeTourExtendedBio")) golfer.TourExtendedBio = new List<TELRATEC.Scoring.Common.Models.GolferModel.TourBio>();
+            if (!bio) golfer.Bio = null;
+            if (!stats) golfer.Stats = new List<GolferStats>();
+            if (!performance) golfer.Performances = null;
+            if (!tours) golfer.RecentTours = null;
+            if (!tourBio) golfer.TourExtendedBio = new List<TELRATEC.Scoring.Common.Models.GolferModel.TourBio>();
             return golfer;
         }
 

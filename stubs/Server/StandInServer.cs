@@ -26,6 +26,7 @@ namespace StandIn
         readonly WebApplication _app;
         readonly List<string> _requests = new List<string>();
         readonly GolfIdAccounts _accounts;
+        readonly Newtonsoft.Json.Linq.JObject _scoring;
 
         /// <summary>http://127.0.0.1:port, no trailing slash.</summary>
         public string BaseUrl { get; }
@@ -59,7 +60,7 @@ namespace StandIn
             ConfigRoutes.Map(_app, data);
             ArticleRoutes.Map(_app, data, accounts);
             GolfIdRoutes.Map(_app, accounts);
-            ScoringRoutes.Map(_app, data);
+            ScoringRoutes.Map(_app, _scoring = data.Load("scoring"));
             StreamRoutes.Map(_app, data);
             MvpdRoutes.Map(_app, data);
             ResourceRoutes.Map(_app, data);
@@ -81,6 +82,13 @@ namespace StandIn
             foreach (var subscription in _accounts.ByName(userName)["subscriptions"].Children<Newtonsoft.Json.Linq.JObject>())
                 if ((int)subscription["productTypeId"] == productTypeId)
                     subscription["productIsActive"] = active;
+        }
+
+        /// <summary>A golfer's total to par in an event changes, as it does while a round is played.</summary>
+        public void SetScore(int eventKey, int golferId, int overallPar)
+        {
+            var golfEvent = _scoring["events"].First(e => (int)e["Key"] == eventKey);
+            golfEvent["Leaderboard"]["Golfers"].First(g => (int)g["GolferId"] == golferId)["OverallPar"] = overallPar;
         }
 
         /// <summary>Starts a server on 127.0.0.1, on a free port unless one is given.</summary>

@@ -12,7 +12,7 @@ namespace Xamarin.Essentials
     {
         static readonly object Gate = new object();
         static readonly string FilePath = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Xamarin.Essentials", "preferences.json");
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Xamarin.Essentials", "preferences.json");
         static Dictionary<string, string> values;
 
         public static string Get(string key, string defaultValue) => Read(key, out var value) ? value : defaultValue;

@@ -16,8 +16,11 @@ namespace CalvaVio.Tests.DataJobs
     {
         readonly Forms.Data.DataServices.ObveFenCacheService scoring = DataLayer.Scoring();
 
+        readonly StandIn.StandInServer server;
+
         public ScoringJobsTests(AppStart app)
         {
+            server = app.Server;
         }
 
         public Task InitializeAsync() => DataLayer.Start();
@@ -37,6 +40,23 @@ namespace CalvaVio.Tests.DataJobs
             Assert.Equal(new[] { 1, 2 }, teeTimes.Select(round => round[0][0].Round));
             Assert.Equal(new[] { "Birdie", "Albatross" }, teeTimes[0][0][0].Golfers.Select(g => g.LastName));
             Assert.Equal(new[] { "Driving Distance", "Greens in Regulation" }, stats["1"].Select(s => s.StatDescription));
+        }
+
+        [Fact]
+        public async Task ChangedScoreReordersTheLeaderboard()
+        {
+            server.SetScore(103, 201, -13);
+            try
+            {
+                var golfers = (await scoring.GetEventById(103)).StrokePlayLeaderboard.GolferList;
+
+                Assert.Equal(new uint[] { 201, 203, 206 }, golfers.Select(g => g.GolferId));
+                Assert.Equal(new[] { "1", "2", "3" }, golfers.Select(g => g.Position));
+            }
+            finally
+            {
+                server.SetScore(103, 201, -9);
+            }
         }
 
         [Fact]

@@ -45,6 +45,15 @@ namespace CalvaVio.Tests.Services
         }
 
         [Fact]
+        public async Task RequestThatTheContractRefusesAnswers400()
+        {
+            // 019's ValidateInteger takes event ids of 1 or more only.
+            var refused = await Assert.ThrowsAsync<Refit.ApiException>(() => _scoring.GetEvents(new List<int> { 104, 0 }, TimeZone));
+
+            Assert.Equal(System.Net.HttpStatusCode.BadRequest, refused.StatusCode);
+        }
+
+        [Fact]
         public async Task MajorsAndSpecialEventsMenu()
         {
             var menu = await _scoring.GetMajorsAndSpecialEvents();
