@@ -4,9 +4,13 @@
 // SessionManager.StartSession stands for the user picking a device with the cast button. The
 // session then connects and the listeners hear OnSessionStarting and OnSessionStarted on the
 // main looper, as the framework calls them; EndCurrentSession ends it the same way. Messages the
-// app sends to the receiver are kept in CastSession.SentMessages.
+// app sends to the receiver are kept in CastSession.SentMessages. The receiver reports its player
+// state when it loads, plays or pauses media, on the app's custom channel (the namespace the app
+// sends it messages on): {"event":"playerState","data":{"state":...}}, heard by the message
+// callback set for that namespace on the main looper.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -71,7 +75,7 @@ namespace Android.Gms.Cast.Framework
         internal CastSession(CastDevice device)
         {
             CastDevice = device;
-            RemoteMediaClient = new RemoteMediaClient();
+            RemoteMediaClient = new RemoteMediaClient(this);
         }
 
         public CastDevice CastDevice { get; }
@@ -96,6 +100,26 @@ namespace Android.Gms.Cast.Framework
         {
             lock (callbacks)
                 callbacks.Remove(@namespace);
+        }
+
+        /// <summary>The receiver's report of its player state ("loading", "playing", "paused"), prefixed as the app's receiver prefixes it.</summary>
+        internal void ReportPlayerState(string state)
+        {
+            string[] namespaces;
+            lock (sent)
+                namespaces = sent.Select(m => m.Namespace).Distinct().ToArray();
+            var message = "{\"event\":\"playerState\",\"data\":{\"state\":\"com.elvavel.leap-player:" + state + "\"}}";
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                foreach (var @namespace in namespaces)
+                {
+                    CastClass.IMessageReceivedCallback callback;
+                    lock (callbacks)
+                        callbacks.TryGetValue(@namespace, out callback);
+                    if (IsConnected)
+                        callback?.OnMessageReceived(CastDevice, @namespace, message);
+                }
+            });
         }
 
         /// <summary>Stand-in only: what the receiver was sent on its custom channels, oldest first.</summary>
@@ -204,19 +228,30 @@ namespace Android.Gms.Cast.Framework.Media
     [Register("com/google/android/gms/cast/framework/media/RemoteMediaClient", DoNotGenerateAcw = true)]
     public partial class RemoteMediaClient : Java.Lang.Object
     {
+        readonly CastSession session;
+
+        internal RemoteMediaClient(CastSession session)
+        {
+            this.session = session;
+        }
+
         /// <summary>Null until media is loaded on the receiver.</summary>
         public MediaStatus MediaStatus { get; private set; }
 
         public void Play()
         {
-            if (MediaStatus != null)
-                MediaStatus.PlayerState = MediaStatus.PlayerStatePlaying;
+            if (MediaStatus == null)
+                return;
+            MediaStatus.PlayerState = MediaStatus.PlayerStatePlaying;
+            session.ReportPlayerState("playing");
         }
 
         public void Pause()
         {
-            if (MediaStatus != null)
-                MediaStatus.PlayerState = MediaStatus.PlayerStatePaused;
+            if (MediaStatus == null)
+                return;
+            MediaStatus.PlayerState = MediaStatus.PlayerStatePaused;
+            session.ReportPlayerState("paused");
         }
     }
 

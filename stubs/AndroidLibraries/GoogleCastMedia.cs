@@ -121,16 +121,20 @@ namespace Android.Gms.Cast.Framework.Media
         /// <summary>The receiver plays no ads of its own here.</summary>
         public bool IsPlayingAd => false;
 
-        /// <summary>The receiver takes the media and buffers it; it plays it once loaded (on the main looper).</summary>
+        /// <summary>The receiver takes the media and buffers it ("loading"); it plays it once loaded (on the main looper, "playing").</summary>
         public void Load(Android.Gms.Cast.MediaInfo mediaInfo)
         {
             MediaInfo = mediaInfo ?? throw new Java.Lang.IllegalArgumentException("mediaInfo can't be null");
             var status = new MediaStatus { PlayerState = MediaStatus.PlayerStateBuffering };
             MediaStatus = status;
+            session.ReportPlayerState("loading");
             new Handler(Looper.MainLooper).Post(() =>
             {
                 if (MediaStatus == status && status.PlayerState == MediaStatus.PlayerStateBuffering)
+                {
                     status.PlayerState = MediaStatus.PlayerStatePlaying;
+                    session.ReportPlayerState("playing");
+                }
             });
         }
     }

@@ -31,6 +31,8 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 
         AEDispatch NorteZoManager => AEDispatch.GetInstance(null);
         public FennoniaVideoAnalytics FennoniaVideoAnalytics { get; set; }
+        /// <summary>Raised on Prepared while a cast session runs: the content goes to the device instead.</summary>
+        public event MainActivity.ChromecastSessionHandler DidPrepareForDevice;
 
         public PlayBackListener(MediaPlayer player, Controls.REPlayerXamarin xamarin, MediaHeartbeat heartbeat, Android.Content.Context context, comScore.Streaming.StreamingAnalytics comscore) : base()
         {
@@ -107,6 +109,10 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                     if (sess == null || (!sess.IsConnected && !sess.IsConnecting))
                     {
                         Player?.Play();
+                    }
+                    else
+                    {
+                        DidPrepareForDevice?.Invoke(sess);
                     }
                 }
                 else

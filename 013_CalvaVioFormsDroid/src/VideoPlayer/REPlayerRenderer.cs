@@ -340,12 +340,12 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                 var session = CastContext.GetSharedInstance(Context).SessionManager.CurrentCastSession;
                 if (session != null)
                 {
-                    // If a cast session already exists when content loads, playback is handed
-                    // straight to the device and flagged as not started locally.
+                    // If a cast session already exists when content loads, playback is handed to the
+                    // device once the player is prepared (PlayBackListener) and flagged as not
+                    // started locally.
                     if (session.IsConnected || session.IsConnecting)
                     {
                         didStartOnDevice = false;
-                        Instance_DidConnectToDevice(session);
                     }
                 }
             }
@@ -381,6 +381,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			ComScoreTracker.NotifyPlay();
 
 			this.PlayBackListener = new PlayBackListener(NativePlayer, temp, HeartbeatTracker, Context, ComScoreTracker);
+			this.PlayBackListener.DidPrepareForDevice += Instance_DidConnectToDevice;
 			this.AdPlayBackListener = new AdPlayBackListener(NativePlayer, temp, HeartbeatTracker, Context, ComScoreTracker);
 			this.QosListener = new QosListener(NativePlayer, temp, HeartbeatTracker);
             this.DRMListener = new DRMListener();
