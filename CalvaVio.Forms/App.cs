@@ -14,10 +14,13 @@ namespace CalvaVio.Forms
 {
     /// <summary>
     /// The app. Its statics are the parts the pages and the app head share, started once per
-    /// process on first use: the remote config (read through GarvaNixCacheService), the golf-id
-    /// service made from the config's ApiUrls (a stored login is restored) and the TV-provider
-    /// sign-in manager made from the config's WatchLive values. Starting them before any page lets
-    /// the app head's analytics thread read GolfIdService while the activity is still being made.
+    /// process on first use: the remote config (read through GarvaNixCacheService; a debug build
+    /// reads the dev config), the golf-id service made from the config's ApiUrls (a stored login
+    /// is restored) and the TV-provider sign-in manager made from the config's WatchLive values,
+    /// joined to the TV-provider page (NorteZoDelegate). Starting them before any page lets the app
+    /// head's analytics thread read GolfIdService while the activity is still being made. The data
+    /// services the pages read (articles, scoring, live streams) are made with the App itself,
+    /// after Forms.Init, since they read the platform when made.
     /// </summary>
     public class App : Application
     {
@@ -32,12 +35,28 @@ namespace CalvaVio.Forms
         {
             // The data layer's caches are named before any service reads through them.
             new CacheService(CacheName, ConfigVersion);
+#if DEBUG
+            ConfigService = new GarvaNixCacheService(Environment.Dev);
+#else
             ConfigService = new GarvaNixCacheService(Environment.Prod);
+#endif
             GolfIdService = new GCGolfIdService(Config?.ApiUrls);
             GolfIdService.StartUpChecks();
             if (Config?.WatchLive != null)
             {
                 StartNorteZo(Config.WatchLive);
+            }
+        }
+
+        public App()
+        {
+            if (Config != null)
+            {
+                ArticlesService = new GCArticlesCacheService(ConfigService.Environment, Config.ApiUrls.Feeds.BaseUrl,
+                    Config.TeeShots.BaseAddress, Config.TeeShots.UserKey, Config.TeeShots.ApiKey, Config.TeeShots.FeedList);
+                ScoringService = new ObveFenCacheService(ConfigService.Environment, Config.ApiUrls.Scoring);
+                LiveStreamsService = new BrasaRixLiveStreamsCacheService(Config.WatchLive.ContentBase, Config.WatchLive.PIDRemoveFilter,
+                    Config.WatchLive.ContentImages);
             }
         }
 
@@ -54,6 +73,12 @@ namespace CalvaVio.Forms
         public static GCConfig Config => ConfigService?.Config;
 
         public static GCGolfIdService GolfIdService { get; }
+
+        public static GCArticlesCacheService ArticlesService { get; private set; }
+
+        public static ObveFenCacheService ScoringService { get; private set; }
+
+        public static BrasaRixLiveStreamsCacheService LiveStreamsService { get; private set; }
 
         /// <summary>The signed-in golf-id user's GUID, or null.</summary>
         public static string GolfUserId => GolfIdService?.GolfIdUser?.GUID;
@@ -107,7 +132,9 @@ namespace CalvaVio.Forms
             var config = new NorteZoConfig(NorteZoRequestor, watchLive.NativeSdkServices?.ToArray(), watchLive.BaseAddress,
                 watchLive.SoftwareStatement, concurrency?.BaseUrl ?? "", concurrency?.AppId_Android ?? "", concurrency?.HBInterval ?? 0,
                 watchLive.FreewheelFileName, watchLive.LogoFileName, watchLive.ResourceIdFileName);
-            NorteZoManager.GetInstance(config);
+            var manager = NorteZoManager.GetInstance(config);
+            manager.APMDelegate = new NorteZoDelegate();
+            manager.InitialLoad();
         }
     }
 }

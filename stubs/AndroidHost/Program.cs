@@ -3,12 +3,14 @@
 // config setting (CALVAVIO_CONFIG_URL) at it, starts the app as Android does (AppHost) and drives
 // the launcher activity: create, resume, the deep link given on the command line (if any), pause,
 // destroy. It prints what reaches the Java side (JavaHost's call record), the stand-ins' lines, the
-// requests the server answered and the navigation the app asks for.
+// requests the server answered and the navigation the app asks for (for the TV-provider page, the
+// providers' ids or the login URL it is sent).
 using System;
 using System.Linq;
 using System.Threading;
 using CalvaVio.Forms.Data.Analytics.Args;
 using CalvaVio.Forms.Data.Messaging;
+using CalvaVio.Forms.Data.Models;
 using Java.Interop;
 using Xamarin.Forms;
 
@@ -29,7 +31,7 @@ namespace AndroidHost
             // The pages that would act on the app's navigation are not in the repo: the host shows it.
             var observer = new object();
             MessagingCenter.Subscribe<object, InformationArgs>(observer, MessageType.Information.ToString(), (sender, e) =>
-                Console.WriteLine("[app] navigation to " + e.NavigationState.AppSectionSelected + ": " + e.NavigationState.MenuPageItem?.Label +
+                Console.WriteLine("[app] navigation to " + e.NavigationState.AppSectionSelected + ": " + Payload(e.NavigationState) +
                     (e.NavigationState.IsDeepLink ? " (deep link)" : "")));
 
             var host = AppHost.Start();
@@ -48,6 +50,15 @@ namespace AndroidHost
                 Console.WriteLine("[host] the app started " + intent);
             Console.WriteLine("[host] done");
             return 0;
+        }
+
+        /// <summary>The menu item, or for the TV-provider page the providers' ids by list or the login URL.</summary>
+        static string Payload(NavigationState state)
+        {
+            if (state.AppSectionSelected != NavigationState.AppSection.NorteZo)
+                return state.MenuPageItem?.Label;
+            return state.MVPDs == null ? state.UrlDestinationStr
+                : string.Join("; ", state.MVPDs.Select(list => list.Key + " " + string.Join(", ", list.Value.Select(mvpd => mvpd.Id))));
         }
 
         static void Step(string name, Action step, StandIn.StandInServer server)

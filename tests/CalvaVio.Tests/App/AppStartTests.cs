@@ -37,7 +37,7 @@ namespace CalvaVio.Tests.App
         [Fact]
         public void StartLoadsTheConfigAndStartsTheParts()
         {
-            Assert.Contains(app.Server.Requests, r => r.StartsWith("GET /GC_config_5.0_prod.json 200"));
+            Assert.Contains(app.Server.Requests, r => r.StartsWith("GET /GC_config_5.0_dev.json 200"));
             Assert.Equal(new[] { "News", "Features", "Tee Shots" }, FormsApp.ConfigService.HomeTabs.Select(t => t.Label));
             Assert.Equal(new[] { "Latest Videos", "Instruction Video" }, FormsApp.ConfigService.WatchTabs.Select(t => t.Label));
             Assert.IsType<FormsApp>(Application.Current);

@@ -14,7 +14,7 @@ namespace CalvaVio.Tests.DataJobs
     public class ArticleJobsTests : IClassFixture<AppStart>, IAsyncLifetime
     {
         readonly AppStart app;
-        readonly Forms.Data.DataServices.GCArticlesCacheService articles = DataLayer.Articles();
+        readonly Forms.Data.DataServices.GCArticlesCacheService articles = Forms.App.ArticlesService;
 
         public ArticleJobsTests(AppStart app) => this.app = app;
 

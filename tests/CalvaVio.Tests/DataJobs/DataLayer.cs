@@ -5,17 +5,15 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using CalvaVio.Forms.Data.Caching;
-using CalvaVio.Forms.Data.DataServices;
 using GarvaNix;
 using FormsApp = CalvaVio.Forms.App;
 
 namespace CalvaVio.Tests.DataJobs
 {
     /// <summary>
-    /// The data layer's services made as the app's pages make them, from the config the started
-    /// app holds (App.Config), and what its jobs leave behind besides the server's request log:
-    /// the lines the App Center stand-in prints. The caches are emptied once per process, so each
-    /// job starts as a new user's would.
+    /// The config the started app holds (App.Config), and what the data layer's jobs leave behind
+    /// besides the server's request log: the lines the App Center stand-in prints. The caches are
+    /// emptied once per process, so each job starts as a new user's would.
     /// </summary>
     static class DataLayer
     {
@@ -36,14 +34,6 @@ namespace CalvaVio.Tests.DataJobs
         public static Task Start() => NewUser.Value;
 
         public static GCConfig Config => FormsApp.Config;
-
-        public static GCArticlesCacheService Articles() => new GCArticlesCacheService(FormsApp.ConfigService.Environment,
-            Config.ApiUrls.Feeds.BaseUrl, Config.TeeShots.BaseAddress, Config.TeeShots.UserKey, Config.TeeShots.ApiKey, Config.TeeShots.FeedList);
-
-        public static ObveFenCacheService Scoring() => new ObveFenCacheService(FormsApp.ConfigService.Environment, Config.ApiUrls.Scoring);
-
-        public static BrasaRixLiveStreamsCacheService Streams() =>
-            new BrasaRixLiveStreamsCacheService(Config.WatchLive.ContentBase, Config.WatchLive.PIDRemoveFilter, Config.WatchLive.ContentImages);
 
         /// <summary>How many lines the App Center stand-in has printed that start with "AppCenter " + text.</summary>
         public static int AppCenter(string text) => Printed.Value.Lines.Count(l => l.StartsWith("AppCenter " + text));

@@ -29,7 +29,7 @@ namespace CalvaVio.Tests.DataJobs
         public async Task WebLoginReadsTheUserKeepsFavouritesAndLogoutForgetsIt()
         {
             var golfId = FormsApp.GolfIdService;
-            var articles = DataLayer.Articles();
+            var articles = Forms.App.ArticlesService;
 
             var server = Services.ServerFixture.SharedServer;
             const string subscriptions = "GET /golfid/api/rest/channel/331/customers/jdoe/subscriptions?producttypeid=9 200";

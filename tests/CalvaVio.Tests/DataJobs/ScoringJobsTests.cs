@@ -14,7 +14,7 @@ namespace CalvaVio.Tests.DataJobs
     [Collection("SignIn")]
     public class ScoringJobsTests : IClassFixture<AppStart>, IAsyncLifetime
     {
-        readonly Forms.Data.DataServices.ObveFenCacheService scoring = DataLayer.Scoring();
+        readonly Forms.Data.DataServices.ObveFenCacheService scoring = Forms.App.ScoringService;
 
         readonly StandIn.StandInServer server;
 
@@ -85,7 +85,7 @@ namespace CalvaVio.Tests.DataJobs
 
             await scoring.SaveFavoriteGolfersLocally(new List<uint> { 205, 201 });
 
-            Assert.Equal(new uint[] { 205, 201 }, await DataLayer.Scoring().GetFavoriteGolfersLocally());
+            Assert.Equal(new uint[] { 205, 201 }, await scoring.GetFavoriteGolfersLocally());
             Assert.Equal(new uint[] { 205, 201 }, await BlobCache.Secure.GetObject<List<uint>>("FavoriteGolfers"));
         }
     }

@@ -22,7 +22,7 @@ namespace CalvaVio.Tests.DataJobs
         [Fact]
         public async Task LiveUpcomingAndReplayListsAreFilteredAndTheirImagesMadeOnce()
         {
-            var streams = DataLayer.Streams();
+            var streams = Forms.App.LiveStreamsService;
             string Image(string name) => DataLayer.Config.WatchLive.ContentImages.Replace("{image}", name);
 
             // The second round is read from the cache.

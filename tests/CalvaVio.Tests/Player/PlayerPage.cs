@@ -2,15 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using AccessEnablerXamarin;
 using CalvaVio.Forms.Controls;
 using CalvaVio.Forms.Data.Models;
+using CalvaVio.Forms.PageModels;
 using CalvaVio.Tests.App;
 using CalvaVio.Tests.SignIn;
 using Com.Adobe.Mediacore;
 using Java.Interop;
-using ResourceManager;
-using ValtaBex;
 using Xamarin.Forms.Platform.Android;
 using FormsApp = CalvaVio.Forms.App;
 
@@ -18,65 +16,51 @@ namespace CalvaVio.Tests.VideoPlayer
 {
     /// <summary>
     /// Does the video page's part for the player tests: renders a REPlayerXamarin through the
-    /// Forms platform (its renderer made as the device makes it), asks it to play on the main
-    /// thread, and for a stream runs the sign-in chain first: the viewer's authorization token for
-    /// the stream's resource (with the concurrency session the provider needs) and the URL signed
-    /// with it, as the page does before it plays.
+    /// Forms platform (its renderer made as the device makes it) and asks its page model
+    /// (VideoPageModel) to play. For a stream the viewer signs in with a TV provider first.
     /// </summary>
     public sealed class PlayerPage : IDisposable
     {
         public const string Provider = "StandInFiber";
 
-        readonly AppStart app;
         readonly SignInHost signIn;
 
         public PlayerPage(AppStart app, SignInHost signIn, string siteSection = "calvavio_live")
         {
-            this.app = app;
             this.signIn = signIn;
             Player = new REPlayerXamarin { SiteSectionID = siteSection };
+            Model = new VideoPageModel(Player);
             OnMain(() => Renderer = Platform.CreateRendererWithContext(Player, app.Activity));
             OnMain(Player.OnAppearing);
         }
 
         public REPlayerXamarin Player { get; }
+        public VideoPageModel Model { get; }
         public IVisualElementRenderer Renderer { get; private set; }
         public MediaPlayer Native => ((MediaPlayerView)((Android.Views.ViewGroup)Renderer.View).GetChildAt(0)).Player;
 
-        /// <summary>A stream on now, as the live streams service lists it for the app.</summary>
-        public VideoStream Stream(string pid)
+        /// <summary>A stream on now or a replay, as the app's live-streams service lists it.</summary>
+        public static VideoStream Stream(string pid)
         {
-            var streams = new BrasaRixLiveStreamService(app.Server.BaseUrl + "/streams").GetStreams("live", "CalvaVio", "calvavio", "android", "v1", "true").Result;
-            return new VideoStream(streams.Single(s => s.Pid == pid));
+            FormsApp.LiveStreamsService.LoadLiveStreams().Wait();
+            FormsApp.LiveStreamsService.LoadReplays().Wait();
+            return FormsApp.LiveStreamsService.GetStream(pid);
         }
 
-        /// <summary>Signs the viewer in with the provider, gets the stream's token and signed URL, and plays it; returns the stream.</summary>
+        /// <summary>The viewer signs in with the provider and the page model plays the stream; returns the stream.</summary>
         public VideoStream PlayStream(string pid)
         {
             signIn.Reset();
             signIn.SignIn(Provider);
-            var stream = Stream(pid);
-            var resource = ResourceManager.ResourceManager.ToRssString(stream.Stream.Channel, stream.Stream.Id, stream.Title, false);
-            var token = signIn.NextToken();
-            signIn.Manager.GetAuthToken(SignInHost.Requestor, resource);
-            var answer = SignInHost.Wait(token);
-            Xunit.Assert.False(answer.IsError, answer.Token);
-            stream.AdobeSerializedToken = answer.Token;
-            stream.ResourceRss = resource;
-
-            var watchLive = FormsApp.Config.WatchLive;
-            Player.AffiliateCode = new ResourceManager.ResourceManager(watchLive.AffiliateUrl, watchLive.GeoUrl).LoadAffiliateCode(pid);
-            var signed = new SignUrlService(watchLive.TokenURL, "calvavio", null, SignInHost.Requestor, "android")
-                .GetEncodedURL(stream.Stream.Id, pid, stream.Title, stream.Stream.Channel, answer.Token, stream.Stream.StreamPath);
-            OnMain(() => Player.PlayPID(stream, signed));
-            return stream;
+            Xunit.Assert.True(Model.PlayStream(pid).Result);
+            return Player.CurrentStream;
         }
 
         /// <summary>A clip from a playlist of tests/CalvaVio.Tests/Player/media, as a cached video.</summary>
         public ContentHeader PlayMedia(string file, string title)
         {
             var clip = new ContentHeader(new Uri(Path.Combine(AppContext.BaseDirectory, "Player", "media", file)).AbsoluteUri) { Title = title, ExternalAdId = "ad-" + file };
-            OnMain(() => Player.PlayClip(clip));
+            Model.PlayClip(clip).Wait();
             return clip;
         }
 

@@ -83,7 +83,7 @@ namespace CalvaVio.Tests.VideoPlayer
         public void UnsignedStreamIsRefusedAndThePlayerGivesUp()
         {
             using var page = new PlayerPage(app, signIn);
-            var stream = page.Stream("LIVE1");
+            var stream = PlayerPage.Stream("LIVE1");
             PlayerPage.OnMain(() => page.Player.PlayPID(stream, stream.Stream.StreamPath));
 
             Wait.Until(() => page.Player.ErrorMessage != null);
@@ -93,11 +93,23 @@ namespace CalvaVio.Tests.VideoPlayer
         }
 
         [Fact]
+        public void StreamRefusedOnTheWayIsReportedAsAPlaybackFailure()
+        {
+            signIn.Reset();
+            using var page = new PlayerPage(app, signIn);
+
+            Assert.False(page.Model.PlayStream("LIVE1").Result);
+
+            Assert.True(PlayerPage.Calls("reportPlaybackFailed", a => a[0] as string == "Not signed in with a TV provider") > 0);
+            Assert.False(page.Player.IsPlaying);
+        }
+
+        [Fact]
         public void ClipPlaysToTheEnd()
         {
             using var page = new PlayerPage(app, signIn, "calvavio_vod");
             var clip = new CalvaVio.Forms.Data.Models.ContentHeader(app.Server.BaseUrl + "/static/video/v1004") { Title = "Round one highlights", ExternalAdId = "ad-1004" };
-            PlayerPage.OnMain(() => page.Player.PlayClip(clip));
+            page.Model.PlayClip(clip).Wait();
 
             Wait.Until(() => page.Player.IsPlaying);
             Assert.Equal("vod", ((AuditudeSettings)page.Native.CurrentItem.Resource.Metadata).CustomParameters.GetValue("AD_OPPORTUNITY_ID"));
@@ -207,6 +219,71 @@ namespace CalvaVio.Tests.VideoPlayer
                 sessionManager.EndCurrentSession(true);
             }
             Wait.Until(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
+        }
+
+        /// <summary>The user picks a cast device before any player page is open; returns the connected session.</summary>
+        static CastSession StartCasting(SessionManager sessionManager)
+        {
+            sessionManager.StartSession(new CastDevice("device-9", "Living Room TV"));
+            Wait.Until(() => sessionManager.CurrentCastSession?.IsConnected == true);
+            return sessionManager.CurrentCastSession;
+        }
+
+        [Fact]
+        public void ReplayStartedWhileCastingLoadsOnTheReceiverWithItsLength()
+        {
+            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
+            var session = StartCasting(sessionManager);
+            try
+            {
+                using var page = new PlayerPage(app, signIn, "calvavio_vod");
+                page.PlayStream("REP1");
+
+                Wait.Until(() => session.RemoteMediaClient.MediaInfo != null);
+                var media = session.RemoteMediaClient.MediaInfo;
+                Assert.Equal(MediaInfo.StreamTypeBuffered, media.StreamType);
+                Assert.Equal("REP1", media.CustomData.GetString("pid"));
+                Assert.Equal("60", media.CustomData.GetString("length"));
+                Assert.Equal("false", media.CustomData.GetString("didStreamStartOnDevice"));
+                Assert.True(page.Player.IsCasting);
+                // The receiver plays it; the phone stays prepared.
+                Wait.Until(() => page.Player.IsPlaying);
+                Assert.Same(MediaPlayerStatus.Prepared, page.Native.Status);
+            }
+            finally
+            {
+                sessionManager.EndCurrentSession(true);
+            }
+        }
+
+        [Fact]
+        public void ReceiverStatesReachTheControl()
+        {
+            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
+            var session = StartCasting(sessionManager);
+            try
+            {
+                using var page = new PlayerPage(app, signIn, "calvavio_vod");
+                var entry = new VelviVel.Models.Responses.Common.ContentEntry
+                {
+                    Id = 1004, Title = "Round one highlights", PublishedDate = DateTimeOffset.UtcNow, Url = app.Server.BaseUrl + "/static/video/v1004",
+                    Thumbnail = new VelviVel.Models.Responses.Common.ImageSizedUriWithId { Image = new VelviVel.Models.Responses.Common.ImageSizedUri { Uri = new Uri(app.Server.BaseUrl + "/static/image/1004.jpg") } },
+                };
+                page.Model.PlayClip(new CalvaVio.Forms.Data.Models.ContentHeader(entry, 0, 0)).Wait();
+                Wait.Until(() => page.Player.IsPlaying);
+                Assert.Equal(entry.Url, session.RemoteMediaClient.MediaInfo.ContentId);
+
+                PlayerPage.OnMain(page.Player.TogglePlayPause);
+                Wait.Until(() => !page.Player.IsPlaying);
+                Assert.Equal(Android.Gms.Cast.Framework.Media.MediaStatus.PlayerStatePaused, session.RemoteMediaClient.MediaStatus.PlayerState);
+
+                PlayerPage.OnMain(page.Player.TogglePlayPause);
+                Wait.Until(() => page.Player.IsPlaying);
+            }
+            finally
+            {
+                sessionManager.EndCurrentSession(true);
+            }
         }
 
         [Fact]

@@ -7,48 +7,49 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using AccessEnablerXamarin;
-using GarvaNix;
+using CalvaVio.Forms.Data.Analytics.Args;
+using CalvaVio.Forms.Data.Messaging;
+using CalvaVio.Forms.Data.Models;
 using Java.Interop;
 using Newtonsoft.Json.Linq;
 using StandIn;
 using Xunit;
+using FormsApp = CalvaVio.Forms.App;
 
 namespace CalvaVio.Tests.SignIn
 {
     /// <summary>
-    /// Does the Android host's part for the sign-in chain: starts the stand-in server, installs
-    /// the Java side of the sign-in SDK and creates NorteZoManager from the WatchLive section of
-    /// the served config, as the app does. So the MVPD manifests and the concurrency sessions
-    /// come from the server.
+    /// The sign-in chain of the started app (App.AppStart): the NorteZoManager that the App made
+    /// from the served config's WatchLive section, joined to the app's TV-provider page, whose
+    /// NorteZo navigations are kept here. So the MVPD manifests and the concurrency sessions come
+    /// from the server.
     /// </summary>
     public sealed class SignInHost : IDisposable
     {
         public const string Requestor = "calvavio";
-        /// <summary>The config 014 GarvaNixCacheService fetches in its Dev environment.</summary>
-        const string ConfigKey = "GC_config_5.0_dev.json";
-        /// <summary>Used instead of the served heartbeat interval (60 s), so that a test sees a beat.</summary>
-        public const int HeartbeatMs = 400;
 
         public StandInServer Server { get; }
         public NorteZoManager Manager { get; }
-        public Apm Apm { get; } = new Apm();
+
+        /// <summary>What the TV-provider page is sent: the provider lists, then the login page.</summary>
+        public ConcurrentQueue<NavigationState> NorteZoPages { get; } = new ConcurrentQueue<NavigationState>();
+
+        /// <summary>The debug build's config (the stand-in's dev config) beats often enough for a test to see.</summary>
+        public static int HeartbeatMs => (int)FormsApp.Config.WatchLive.Concurrency.HBInterval;
 
         readonly HttpClient sessions;
         readonly ConcurrentDictionary<(string Mvpd, string Subject), bool> signedIn = new ConcurrentDictionary<(string, string), bool>();
 
         public SignInHost()
         {
-            JavaHost.Register(typeof(SignInSdk.AccessEnabler).Assembly);
-            // NorteZoManager is one per process and builds its concurrency service when first
-            // created: the server runs before it.
-            Server = Services.ServerFixture.SharedServer;
-            var watchLive = new RemoteConfigService(Server.ConfigUrl).GetGCConfig(ConfigKey).Result.WatchLive;
-            var concurrency = watchLive.Concurrency;
-            var config = new NorteZoConfig(Requestor, watchLive.NativeSdkServices.ToArray(), watchLive.BaseAddress,
-                watchLive.SoftwareStatement, concurrency.BaseUrl, concurrency.AppId_Android, HeartbeatMs,
-                watchLive.FreewheelFileName, watchLive.LogoFileName, watchLive.ResourceIdFileName);
-            Manager = NorteZoManager.GetInstance(config);
-            Manager.APMDelegate = Apm;
+            Server = new App.AppStart().Server;
+            Manager = NorteZoManager.GetInstance();
+            Xamarin.Forms.MessagingCenter.Subscribe<object, InformationArgs>(this, MessageType.Information.ToString(), (sender, e) =>
+            {
+                if (e.NavigationState.AppSectionSelected == NavigationState.AppSection.NorteZo)
+                    NorteZoPages.Enqueue(e.NavigationState);
+            });
+            var concurrency = FormsApp.Config.WatchLive.Concurrency;
 
             // The viewer's other devices (the iOS app) reach the same concurrency service.
             sessions = new HttpClient { BaseAddress = new Uri(concurrency.BaseUrl + "v2/sessions/") };
@@ -153,17 +154,5 @@ namespace CalvaVio.Tests.SignIn
     [CollectionDefinition("SignIn")]
     public class SignInCollection : ICollectionFixture<SignInHost>
     {
-    }
-
-    /// <summary>The host UI's side of NorteZoManager: records what it is asked to show.</summary>
-    public sealed class Apm : IAPMDelegate
-    {
-        public ConcurrentQueue<(List<MVPD> Premium, List<MVPD> Standard)> ProviderLists { get; } = new ConcurrentQueue<(List<MVPD>, List<MVPD>)>();
-        public ConcurrentQueue<string> LoginUrls { get; } = new ConcurrentQueue<string>();
-        public ConcurrentQueue<(int Event, List<string> Data)> Tracking { get; } = new ConcurrentQueue<(int, List<string>)>();
-
-        public void DisplayMVPDList(List<MVPD> premiumList, List<MVPD> standardList) => ProviderLists.Enqueue((premiumList, standardList));
-        public void DisplayProviderLogin(string url) => LoginUrls.Enqueue(url);
-        public void HandleTrackingData(List<string> data, int @event) => Tracking.Enqueue((@event, data));
     }
 }

@@ -1,15 +1,17 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using AccessEnablerXamarin;
+using AndroidLibraries;
+using CalvaVio.Forms.Data.Analytics;
 using Xunit;
 
 namespace CalvaVio.Tests.SignIn
 {
     /// <summary>
-    /// The TV-provider sign-in chain as the app joins it: NorteZoManager (005) -> AccessEnabler
-    /// (001) -> the JNI binding (003) -> the Java side of the SDK, and back through
-    /// DelegateImpl. NorteZoManager is one per process, so these run one after another, in one
-    /// collection with the concurrency tests.
+    /// The TV-provider sign-in chain as the app joins it: the App's NorteZoManager (005) ->
+    /// AccessEnabler (001) -> the JNI binding (003) -> the Java side of the SDK, and back through
+    /// DelegateImpl to the app's NorteZoDelegate. NorteZoManager is one per process, so these run
+    /// one after another, in one collection with the concurrency tests.
     /// </summary>
     [Collection("SignIn")]
     public class SignInTests
@@ -30,8 +32,7 @@ namespace CalvaVio.Tests.SignIn
         public void SignInWithPickedProviderShowsItsLoginAndSignsIn()
         {
             Assert.False(manager.GetAuthStatus());
-            while (host.Apm.LoginUrls.TryDequeue(out _)) { }
-            while (host.Apm.Tracking.TryDequeue(out _)) { }
+            host.NorteZoPages.Clear();
 
             var login = host.NextLogin(e => e.IsLoggedIn);
             manager.SetSelectedMVPD(new MVPD { Id = "StandInSatellite" });
@@ -39,10 +40,14 @@ namespace CalvaVio.Tests.SignIn
 
             Assert.Equal(SignInHost.Requestor, signedIn.RequestorId);
             Assert.True(manager.GetAuthStatus());
-            Assert.Contains(host.Apm.LoginUrls, url => url.Contains("mvpd_id=StandInSatellite") && url.Contains("requestor_id=" + SignInHost.Requestor));
-            // The authentication tracking event carries the viewer's id, kept as GUID.
-            Wait.Until(() => host.Apm.Tracking.Any(t => t.Event == 0 && t.Data[0] == "true"));
-            Assert.Equal(host.Apm.Tracking.First(t => t.Event == 0 && t.Data[0] == "true").Data[2], manager.GUID);
+            // The login page went to the TV-provider page.
+            var url = Assert.Single(host.NorteZoPages).UrlDestinationStr;
+            Assert.Contains("mvpd_id=StandInSatellite", url);
+            Assert.Contains("requestor_id=" + SignInHost.Requestor, url);
+            // The authentication tracking event reaches the analytics with the viewer's id, kept as GUID.
+            Wait.Until(() => !string.IsNullOrEmpty(manager.GUID));
+            Wait.Until(() => StandInLog.Lines.Any(l => l.StartsWith("[adobe] Analytics.trackAction(\"GCM:Adobe Pass:Authenticate:Success\"")
+                && l.Contains(AnalyticsTrackingManager.kPassMVPD + "=StandInSatellite") && l.Contains(AnalyticsTrackingManager.kPassGUID + "=" + manager.GUID)));
 
             // On a later start the app knows no provider yet: the SDK names the signed-in one.
             manager.Mvpd = null;
@@ -55,20 +60,20 @@ namespace CalvaVio.Tests.SignIn
         [Fact]
         public void ProviderDialogSplitsPremiumAndStandardWithLogos()
         {
-            while (host.Apm.ProviderLists.TryDequeue(out _)) { }
+            host.NorteZoPages.Clear();
 
-            // Signed out, authentication asks the viewer to pick a provider.
+            // Signed out, authentication sends the TV-provider page the providers to pick from.
             manager.GetAuthentication();
-            Wait.Until(() => !host.Apm.ProviderLists.IsEmpty);
-            host.Apm.ProviderLists.TryDequeue(out var lists);
+            Wait.Until(() => !host.NorteZoPages.IsEmpty);
+            host.NorteZoPages.TryDequeue(out var page);
 
             // The served manifests: which list each provider is in, and its logo (the top-bar logo
             // where there is one, else the picker logo).
             var logos = host.Server.BaseUrl + "/static/mvpd/";
             Assert.Equal(new[] { ("StandInCable", logos + "StandInCable_104x60.png"), ("StandInFiber", logos + "StandInFiber_104x60.png") },
-                lists.Premium.Select(m => (m.Id, m.LogoUrl)));
+                page.MVPDs["Premium"].Select(m => (m.Id, m.LogoUrl)));
             Assert.Equal(new[] { ("StandInSatellite", logos + "StandInSatellite_244x120.png"), ("StandInStream", logos + "StandInStream_104x60.png") },
-                lists.Standard.Select(m => (m.Id, m.LogoUrl)));
+                page.MVPDs["Standard"].Select(m => (m.Id, m.LogoUrl)));
         }
 
         [Fact]
