@@ -25,12 +25,16 @@ namespace CalvaVio.Tests.DataJobs
             var streams = Forms.App.LiveStreamsService;
             string Image(string name) => DataLayer.Config.WatchLive.ContentImages.Replace("{image}", name);
 
-            // The second round is read from the cache.
+            int Replays() => app.Server.Requests.Count(r => r.StartsWith("GET /streams/feeds/assets?application=CalvaVio&sections=calvavio&statuses=replay&"));
+            var before = Replays();
+
+            // The first round fetches anew (other pages of the app may have filled the cache); the
+            // second is read from the cache.
             for (var load = 0; load < 2; load++)
             {
-                await streams.LoadLiveStreams();
-                await streams.LoadUpcoming();
-                await streams.LoadReplays();
+                await streams.LoadLiveStreams(bypassCache: load == 0);
+                await streams.LoadUpcoming(bypassCache: load == 0);
+                await streams.LoadReplays(bypassCache: load == 0);
 
                 // LIVE3 is made for iOS only; of the replays, REP2 is the on-course league and the
                 // config filters REP3.
@@ -39,7 +43,7 @@ namespace CalvaVio.Tests.DataJobs
                 Assert.Equal(Image("up1"), Assert.Single(streams.UpcomingStreams).Image);
                 Assert.Equal(new[] { ("REP1", Image("rep1")) }, streams.ReplayStreams.Select(s => (s.Stream.Pid, s.Image)));
             }
-            Assert.Equal(1, app.Server.Requests.Count(r => r.StartsWith("GET /streams/feeds/assets?application=CalvaVio&sections=calvavio&statuses=replay&")));
+            Assert.Equal(before + 1, Replays());
             Assert.Same(streams.ReplayStreams[0], streams.GetStream("REP1"));
         }
 

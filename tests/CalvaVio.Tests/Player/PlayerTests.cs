@@ -221,20 +221,26 @@ namespace CalvaVio.Tests.VideoPlayer
             Wait.Until(() => !page.Player.IsCasting && page.Native.Status == MediaPlayerStatus.Playing);
         }
 
-        /// <summary>The user picks a cast device before any player page is open; returns the connected session.</summary>
-        static CastSession StartCasting(SessionManager sessionManager)
+        /// <summary>The user picks a cast device before any player page is open; the session ends after the test.</summary>
+        static void WhileCasting(Action<CastSession> test)
         {
+            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
             sessionManager.StartSession(new CastDevice("device-9", "Living Room TV"));
-            Wait.Until(() => sessionManager.CurrentCastSession?.IsConnected == true);
-            return sessionManager.CurrentCastSession;
+            try
+            {
+                Wait.Until(() => sessionManager.CurrentCastSession?.IsConnected == true);
+                test(sessionManager.CurrentCastSession);
+            }
+            finally
+            {
+                sessionManager.EndCurrentSession(true);
+            }
         }
 
         [Fact]
         public void ReplayStartedWhileCastingLoadsOnTheReceiverWithItsLength()
         {
-            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
-            var session = StartCasting(sessionManager);
-            try
+            WhileCasting(session =>
             {
                 using var page = new PlayerPage(app, signIn, "calvavio_vod");
                 page.PlayStream("REP1");
@@ -249,19 +255,13 @@ namespace CalvaVio.Tests.VideoPlayer
                 // The receiver plays it; the phone stays prepared.
                 Wait.Until(() => page.Player.IsPlaying);
                 Assert.Same(MediaPlayerStatus.Prepared, page.Native.Status);
-            }
-            finally
-            {
-                sessionManager.EndCurrentSession(true);
-            }
+            });
         }
 
         [Fact]
         public void ReceiverStatesReachTheControl()
         {
-            var sessionManager = CastContext.GetSharedInstance(Android.App.Application.Context).SessionManager;
-            var session = StartCasting(sessionManager);
-            try
+            WhileCasting(session =>
             {
                 using var page = new PlayerPage(app, signIn, "calvavio_vod");
                 var entry = new VelviVel.Models.Responses.Common.ContentEntry
@@ -279,11 +279,7 @@ namespace CalvaVio.Tests.VideoPlayer
 
                 PlayerPage.OnMain(page.Player.TogglePlayPause);
                 Wait.Until(() => page.Player.IsPlaying);
-            }
-            finally
-            {
-                sessionManager.EndCurrentSession(true);
-            }
+            });
         }
 
         [Fact]
