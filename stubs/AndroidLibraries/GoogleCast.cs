@@ -102,13 +102,13 @@ namespace Android.Gms.Cast.Framework
                 callbacks.Remove(@namespace);
         }
 
-        /// <summary>The receiver's report of its player state ("loading", "playing", "paused"), prefixed as the app's receiver prefixes it.</summary>
+        /// <summary>The receiver's report of its player state: "loading", "playing" or "paused".</summary>
         internal void ReportPlayerState(string state)
         {
             string[] namespaces;
             lock (sent)
                 namespaces = sent.Select(m => m.Namespace).Distinct().ToArray();
-            var message = "{\"event\":\"playerState\",\"data\":{\"state\":\"com.elvavel.leap-player:" + state + "\"}}";
+            var message = "{\"event\":\"playerState\",\"data\":{\"state\":\"" + state + "\"}}";
             new Handler(Looper.MainLooper).Post(() =>
             {
                 foreach (var @namespace in namespaces)

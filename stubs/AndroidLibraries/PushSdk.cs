@@ -5,8 +5,9 @@
 // AirshipFirebaseIntegration, which 007 binds; JavaHost.Register installs them). On the device
 // the SDK takes off at process start with the autopilot class the app's manifest names; here
 // Autopilot.AutomaticTakeOff, or the first UAirship.Shared(), takes off with the Autopilot subclass
-// whose Java name the application's com.elnonix.autopilot meta-data gives. A message FCM delivers is shown as a notification only while push and user
-// notifications are both on. Push stand-in: one line per call.
+// whose Java name the application's com.elnonix.autopilot meta-data gives. A message FCM delivers
+// is shown as a notification only while push and user notifications are both on. Push stand-in:
+// one line per call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
