@@ -263,7 +263,7 @@ namespace AccessEnablerXamarin
             Dictionary<string, object> data = new Dictionary<string, object>();
             data.Add("user_metadata_name", metaDataName);
             // The result is turned into a string by concatenating it with "".
-            this.mainDelegate.SetMetadataStatus(p1?.UserMetadataResult + "" ?? "", p1.IsEncrypted, p0.Key, data);
+            this.mainDelegate?.SetMetadataStatus(p1?.UserMetadataResult + "" ?? "", p1 != null && p1.IsEncrypted, p0.Key, data);
         }
 
         public void SetRequestorComplete(int p0)
