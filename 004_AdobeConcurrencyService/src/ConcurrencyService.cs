@@ -102,7 +102,13 @@ namespace AdobeConcurrencyService
         {
             if(!string.IsNullOrEmpty(SessionId) && !string.IsNullOrEmpty(MVPDId) && !string.IsNullOrEmpty(UserId))
             {
-                await DoRequestAsync(this.MVPDId, this.UserId, this.UpdatePath, this.SessionId, true);
+                try
+                {
+                    await DoRequestAsync(this.MVPDId, this.UserId, this.UpdatePath, this.SessionId, true);
+                }
+                catch (Exception)
+                {
+                }
             }
             this.SessionId = "";
             this.MVPDId = "";
@@ -152,7 +158,15 @@ namespace AdobeConcurrencyService
             var isSessionInValid =  string.IsNullOrEmpty(SessionId) || string.IsNullOrEmpty(MVPDId) || string.IsNullOrEmpty(UserId);
             if (isSessionInValid) return;
             
-            CMStatusCode status = await DoRequestAsync(this.MVPDId, this.UserId, this.UpdatePath, this.SessionId);
+            CMStatusCode status;
+            try
+            {
+                status = await DoRequestAsync(this.MVPDId, this.UserId, this.UpdatePath, this.SessionId);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             if (status.Equals(CMStatusCode.Accepted) || status.Equals(CMStatusCode.NonAuthoritativeInformation) || status.Equals(CMStatusCode.NoContent))
             {
                 StartHeartbeats();

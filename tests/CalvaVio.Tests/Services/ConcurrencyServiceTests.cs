@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using AdobeConcurrencyService;
+using StandIn;
 using Xunit;
 using static AdobeConcurrencyService.ConcurrencyService;
 
@@ -77,6 +78,22 @@ namespace CalvaVio.Tests.Services
 
             Assert.NotNull(gone);
             Assert.NotNull(again);
+        }
+
+        [Fact]
+        public async Task ServerLostDuringTheSessionEndsItOnTheDevice()
+        {
+            var lost = StandInServer.Start();
+            var service = new ConcurrencyService("calvavio-android", lost.BaseUrl + "/concurrency/", false, 200);
+            Assert.Equal(CMResult.Authorized, await service.CreateSession("StandInCable", "viewer-lost"));
+            lost.Dispose();
+
+            // The next heartbeats and the end of the session meet no server.
+            await Task.Delay(500);
+            service.TerminateSession();
+            await Task.Delay(200);
+
+            Assert.Equal(CMResult.Error, await service.CreateSession("StandInCable", "viewer-lost"));
         }
     }
 }
