@@ -572,7 +572,7 @@ namespace AccessEnablerXamarin
             }
             else
             {
-                AccessEnabler.Instance.CheckAuthorization((string.IsNullOrEmpty(RequestorID) ? Config.defaultRequestor : RequestorID));
+                CheckAuthZ((string.IsNullOrEmpty(RequestorID) ? Config.defaultRequestor : RequestorID), mediaResource);
             }
 
         }

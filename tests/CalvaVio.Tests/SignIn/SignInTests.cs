@@ -76,13 +76,15 @@ namespace CalvaVio.Tests.SignIn
                 page.MVPDs["Standard"].Select(m => (m.Id, m.LogoUrl)));
         }
 
-        [Fact]
-        public void TokenForResourceWhenSignedIn()
+        [Theory]
+        [InlineData(SignInHost.Requestor)]
+        [InlineData("")]
+        public void TokenForResourceWhenSignedIn(string requestor)
         {
             host.SignIn("StandInCable");
 
             var token = host.NextToken();
-            manager.GetAuthToken(SignInHost.Requestor, Resource);
+            manager.GetAuthToken(requestor, Resource);
             var answer = SignInHost.Wait(token);
 
             Assert.False(answer.IsError);
