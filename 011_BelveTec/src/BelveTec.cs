@@ -25,7 +25,7 @@ namespace BelveTec
         Task<GetGolfersResponse> GetGolfers();
         Task<SearchGolfersResponse> SearchGolfers();
 
-        Task<GetStatRequest> GetTournamentStats();
+        Task<GetTournamentStatsResponse> GetTournamentStats();
 
         Task<IsAliveResponse> IsAlive();
 
