@@ -24,10 +24,10 @@ namespace CalvaVio.Tests.Rules
         static ServiceEvent Event(string scoringType = "StrokePlay", RoundStatus roundStatus = null)
             => new ServiceEvent { Key = 7, Leaderboard = new Leaderboard { ScoringType = scoringType, RoundStatus = roundStatus } };
 
-        static EventDetails Details(ServiceEvent serviceEvent)
+        static EventDetails Details(ServiceEvent serviceEvent, string cultureName = "en-US")
         {
             var culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            CultureInfo.CurrentCulture = new CultureInfo(cultureName);
             try
             {
                 return new GolfEvent(serviceEvent, "America/New_York").EventDetails;
@@ -93,6 +93,16 @@ namespace CalvaVio.Tests.Rules
 
             Assert.Equal(expected, details.Purse);
             Assert.Equal(expected != "", details.HasPurse);
+        }
+
+        [Fact]
+        public void ShowsThePurseInTheCurrencyOfItsCodeUnderTheInvariantCulture()
+        {
+            var serviceEvent = Event();
+            serviceEvent.Purse = 8000000;
+            serviceEvent.CurrencyISO = "GBP";
+
+            Assert.Equal("£8,000,000", Details(serviceEvent, "").Purse);
         }
 
         [Theory]

@@ -185,7 +185,7 @@ namespace BelveTec.Models.App
                 isoCode = isoCode!.ToUpper();
 
                 var current = Thread.CurrentThread.CurrentCulture;
-                var currentRegion = current == null ? null : new RegionInfo(current.Name);
+                var currentRegion = current == null || string.IsNullOrEmpty(current.Name) ? null : new RegionInfo(current.Name);
                 // When the current culture already uses this currency, its own format and symbol
                 // placement are kept.
                 if (currentRegion != null && currentRegion.ISOCurrencySymbol.ToUpper() == isoCode)
