@@ -48,8 +48,8 @@ namespace CalvaVio.Forms.Droid
         }
 
         /// <summary>
-        /// Values that are not strings become null through the "as" cast, so a key is kept but its
-        /// value is wrapped from null.
+        /// Values that are not strings are converted to their invariant string form; a null value
+        /// is still wrapped from null.
         /// </summary>
         public static Dictionary<string, Java.Lang.Object> ToNative(Dictionary<string, object> data) {
 
@@ -57,7 +57,7 @@ namespace CalvaVio.Forms.Droid
 
             // A null dictionary throws here; an empty one yields an empty map.
             foreach(string key in data.Keys) {
-                ndata.Add(key, new Java.Lang.String(data[key] as string));
+                ndata.Add(key, new Java.Lang.String(data[key] == null ? null : Convert.ToString(data[key], System.Globalization.CultureInfo.InvariantCulture)));
             }
 
             return ndata;
