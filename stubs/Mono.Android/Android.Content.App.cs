@@ -17,11 +17,12 @@ namespace Android.Content
 
 		public virtual string PackageName => ReferenceEquals (Android.App.Application.Context, this) ? null : Android.App.Application.Context.PackageName;
 
-		/// <summary>The system service of that name ("window"), or null.</summary>
-		public virtual Java.Lang.Object GetSystemService (string name) =>
-			name == WindowService ? Android.Views.WindowManager.Instance : name == LocationService ? Android.Locations.LocationManager.Instance : null;
+		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.App;
 
-		public const string WindowService = "window";
+		/// <summary>The system service of that name ("location"), or null.</summary>
+		public virtual Java.Lang.Object GetSystemService (string name) =>
+			name == LocationService ? Android.Locations.LocationManager.Instance : null;
+
 		public const string LocationService = "location";
 
 		public virtual Permission CheckSelfPermission (string permission) =>

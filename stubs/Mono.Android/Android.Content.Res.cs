@@ -2,7 +2,9 @@
 // them. An app's resources are the res/ files built beside it, named by the ids of its Resource
 // class (the class the build makes from aapt's R): a menu id is found as a constant of a nested
 // class Menu of a class named Resource in the app's assemblies, its file is res/menu/{name}.xml,
-// and each item's "@+id/name" is that constant of Resource.Id.
+// and each item's "@+id/name" is that constant of Resource.Id. The configuration's orientation
+// follows the display's turn from its natural (portrait) orientation, as OrientationService (013)
+// reads it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +17,14 @@ namespace Android.Content.Res
 	public sealed class Resources
 	{
 		static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+
+		internal static readonly Resources App = new Resources ();
+
+		public Configuration Configuration => new Configuration {
+			Orientation = Android.Views.Display.Default.Rotation == Android.Views.SurfaceOrientation.Rotation90
+				|| Android.Views.Display.Default.Rotation == Android.Views.SurfaceOrientation.Rotation270
+				? Orientation.Landscape : Orientation.Portrait,
+		};
 
 		/// <summary>The items of the menu resource menuRes: id, title and action provider class. A missing resource throws Resources.NotFoundException.</summary>
 		internal static IEnumerable<(int Id, string Title, string ActionProvider)> MenuItems (int menuRes)
@@ -50,5 +60,18 @@ namespace Android.Content.Res
 			{
 			}
 		}
+	}
+
+	public sealed class Configuration
+	{
+		public Orientation Orientation { get; set; }
+	}
+
+	public enum Orientation
+	{
+		Undefined = 0,
+		Portrait = 1,
+		Landscape = 2,
+		Square = 3,
 	}
 }

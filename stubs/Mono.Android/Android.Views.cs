@@ -1,8 +1,8 @@
 // Stand-in for Android.Views (Mono.Android): android.view.MotionEvent, which the agent's touch
-// callback (016) receives (a type only), and the window manager and its display, as the app
-// head's OrientationService (013) reads them. The device is a phone held upright (its natural
-// orientation is portrait): the display turns only where the foreground activity's requested
-// orientation asks for landscape, as the system turns it.
+// callback (016) receives (a type only), and the display, whose turn sets the configuration's
+// orientation that the app head's OrientationService (013) reads. The device is a phone held
+// upright (its natural orientation is portrait): the display turns only where the foreground
+// activity's requested orientation asks for landscape, as the system turns it.
 using System;
 using Android.Content.PM;
 using Android.Runtime;
@@ -15,20 +15,6 @@ namespace Android.Views
 		public MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
-	}
-
-	[Register ("android/view/WindowManager", DoNotGenerateAcw = true)]
-	public interface IWindowManager : IJavaObject
-	{
-		Display DefaultDisplay { get; }
-	}
-
-	/// <summary>The "window" system service (Context.GetSystemService).</summary>
-	sealed class WindowManager : Java.Lang.Object, IWindowManager
-	{
-		internal static readonly WindowManager Instance = new WindowManager ();
-
-		public Display DefaultDisplay => Display.Default;
 	}
 
 	[Register ("android/view/Display", DoNotGenerateAcw = true)]

@@ -13,15 +13,11 @@ namespace CalvaVio.Forms.Droid.DependencyServices
     {
         public Orientation GetOrientation()
         {
-            // Only the current rotation is read, so an upright tablet whose natural orientation is
-            // landscape reports Portrait at Rotation90 and Landscape at Rotation0.
-            IWindowManager windowManager = Application.Context.GetSystemService("window").JavaCast<IWindowManager>();
-            SurfaceOrientation rotation = windowManager.DefaultDisplay.Rotation;
+            // The current configuration orientation is read, so a device whose natural orientation
+            // is landscape reports the same result as one whose natural orientation is portrait.
+            bool isLandscape = Application.Context.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape;
 
-            bool isLandscape = rotation == SurfaceOrientation.Rotation90
-                               || rotation == SurfaceOrientation.Rotation270;
-
-            // Rotation0 and Rotation180, including upside-down, both count as Portrait.
+            // Any configuration orientation other than landscape counts as Portrait.
             if (!isLandscape)
             {
                 return Orientation.Portrait;
