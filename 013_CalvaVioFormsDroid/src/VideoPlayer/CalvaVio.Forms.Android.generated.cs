@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using Android.Content;
 using Android.Content.PM;
@@ -291,8 +292,8 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			if (IsAdobePlacementOpportunity(timedMetadata) || IsSCTEPlacementOpportunity(timedMetadata))
 			{
 				long duration = -1L;
-				if (metadata.ContainsKey("DURATION"))
-					duration = (long)double.Parse(metadata.GetValue("DURATION")) * 1000L;
+				if (metadata.ContainsKey("DURATION") && double.TryParse(metadata.GetValue("DURATION"), NumberStyles.Float, CultureInfo.InvariantCulture, out double parsedDuration))
+					duration = (long)(parsedDuration * 1000d);
 				string id = metadata.ContainsKey("ID") ? metadata.GetValue("ID") : "";
 				if (string.IsNullOrEmpty(id) || duration == -1L)
 					return false;
@@ -346,8 +347,8 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 
 			long time = timedMetadata.Time;
 			long duration = -1L;
-			if (metadata.ContainsKey("DURATION"))
-				duration = (long)double.Parse(metadata.GetValue("DURATION")) * 1000L;
+			if (metadata.ContainsKey("DURATION") && double.TryParse(metadata.GetValue("DURATION"), NumberStyles.Float, CultureInfo.InvariantCulture, out double parsedDuration))
+				duration = (long)(parsedDuration * 1000d);
 
 			if (duration != 0L && metadata.ContainsKey("CAID"))
 			{
@@ -387,7 +388,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			{
 				string id = metadata.GetValue("ID");
 				string durationValue = metadata.GetValue("DURATION");
-				double duration = double.TryParse(durationValue, out double parsed) ? parsed * 1000d : 0d;
+				double duration = double.TryParse(durationValue, NumberStyles.Float, CultureInfo.InvariantCulture, out double parsed) ? parsed * 1000d : 0d;
 				if (!string.IsNullOrEmpty(id) && duration != 0d)
 				{
 					UPID upid = REPlayerXamarin.ParseUPIDString(metadata.GetValue("UPID"));
