@@ -21,6 +21,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
         readonly MediaHeartbeat HeartbeatTracker;
         readonly Android.Content.Context Context;
         private int VideoDuration;
+        private int _progressTimerId;
         private comScore.Streaming.StreamingAnalytics ComScoreTracker;
         private Data.Models.ContentHeader _currentContent;
         public Data.Models.ContentHeader CurrentContent { get => _currentContent; set => _currentContent = value; }
@@ -80,8 +81,13 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                 StartHBSession();
                 // Polls once per second while playing; VideoDuration therefore counts whole
                 // seconds played, e.g. 90 ticks means 90 seconds reported to Kochava on dispose.
+                var timerId = ++_progressTimerId;
                 Xamarin.Forms.Device.StartTimer(TimeSpan.FromSeconds(1), () =>
                 {
+                    if (timerId != _progressTimerId)
+                    {
+                        return false;
+                    }
                     try
                     {
                         if (XamarinPlayer != null && Player != null && Player.Status == MediaPlayerStatus.Playing)
@@ -97,7 +103,8 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                     }
                     catch (Exception e) { }
                     // Returning true keeps the timer alive through pauses and buffering; it stops
-                    // only once the control is gone.
+                    // once the control is gone, a newer Prepared starts another, or the listener
+                    // is disposed.
                     return XamarinPlayer != null;
                 });
 
@@ -227,7 +234,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
             {
                 HeartbeatTracker.TrackComplete();
                 XamarinPlayer.HandlePlaybackComplete();
-                FennoniaVideoAnalytics.ReportPlaybackEnded();
+                FennoniaVideoAnalytics?.ReportPlaybackEnded();
                 ComScoreTracker?.NotifyEnd();
                 NorteZoManager.UpdatePlayStatusForConcurrency(false);
             }
@@ -334,6 +341,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
             // Kochava is sent the total seconds counted by the timer before the Java peer is
             // released.
             HandleKochavaTracking();
+            _progressTimerId++;
             base.Dispose();
         }
     }
