@@ -85,8 +85,8 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
         private void SeekToTime(double time, Action<bool> action, bool isReplay = false)
         {
             seekAction = action;
-            // The cast truncates seconds first, so 12.7 seconds seeks to 12000 ms.
-            NativePlayer?.Seek((long)time * 1000);
+            // The cast truncates to whole milliseconds, so 12.7 seconds seeks to 12700 ms.
+            NativePlayer?.Seek((long)(time * 1000));
 			FennoniaVideoAnalytics?.ReportPlaybackMetric("Fennonia.playback_seek_started", new Java.Lang.Integer((int)time));
         }
     }

@@ -136,7 +136,7 @@ namespace CalvaVio.Tests.VideoPlayer
             var seeked = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             PlayerPage.OnMain(() => page.Player.Seek(12.7, done => seeked.TrySetResult(done)));
             Assert.True(seeked.Task.Wait(TimeSpan.FromSeconds(10)) && seeked.Task.Result);
-            Assert.Equal(12000, page.Native.CurrentTime);
+            Assert.Equal(12700, page.Native.CurrentTime);
             Assert.True(Logged("[heartbeat] trackEvent(SeekComplete)"));
 
             PlayerPage.OnMain(page.Player.TogglePlayPause);
