@@ -363,6 +363,24 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 		{
 			if (NativePlayer == null) return;
 
+			RemoveObservers();
+			if (HeartbeatTracker != null)
+			{
+				HeartbeatTracker.TrackSessionEnd();
+				HeartbeatTracker.Dispose();
+				HeartbeatTracker = null;
+			}
+			HeartbeatDelegate?.Dispose();
+			HeartbeatDelegate = null;
+			if (MoatTracker != null)
+			{
+				IntPtr moatClass = JNIEnv.FindClass("com/moat/analytics/mobile/nby/PTTrackerManager");
+				IntPtr stopMethod = JNIEnv.GetMethodID(moatClass, "stopTracking", "()V");
+				JNIEnv.CallVoidMethod(MoatTracker.Handle, stopMethod);
+				MoatTracker.Dispose();
+				MoatTracker = null;
+			}
+
 			var config = new MediaHeartbeatConfig();
 			config.TrackingServer = "analytics.hb.example";
 			// Live streams report their logo as the channel; clips fall back to a fixed VOD
@@ -480,7 +498,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                 XamarinPlayer.ChromecastConnectionChanged(true, session.CastDevice.FriendlyName);
                 var title = CurrentStream != null ? CurrentStream.Stream.Title : CurrentContent.Title;
                 var subTitle = $"Casting to {session.CastDevice.FriendlyName}";
-                var imageUrl = CurrentStream != null ? CurrentStream.Stream.Image : CurrentContent.Thumbnail.Uri.AbsoluteUri;
+                var imageUrl = CurrentStream != null ? CurrentStream.Stream.Image : CurrentContent.Thumbnail?.Uri?.AbsoluteUri;
                 DependencyService.Get<ICastService>().UpdateCastVideo(title, imageUrl, subTitle);
 
                 // The local Fennonia session ends because playback continues on the cast device.
@@ -1099,7 +1117,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			customData.Put("start", startTime);
 			customData.Put("length", duration);
 			customData.Put("sport", sport);
-			customData.Put("league", (CurrentContent != null) ? "" : CurrentStream.Stream.Pid);
+			customData.Put("league", (CurrentContent != null) ? "" : CurrentStream.Stream.League);
             var userId = App.GolfUserId;
             if (!string.IsNullOrEmpty(userId))
             {

@@ -122,6 +122,23 @@ namespace CalvaVio.Tests.VideoPlayer
         }
 
         [Fact]
+        public void SecondClipInThePlayerEndsTheFirstClipsTracking()
+        {
+            using var page = new PlayerPage(app, signIn, "calvavio_vod");
+            page.PlayMedia("vod.m3u8", "First of two clips");
+            Wait.Until(() => page.Player.IsPlaying);
+            var before = StandInLog.Lines.Count;
+            page.PlayMedia("vod.m3u8", "Second of two clips");
+            Wait.Until(() => Logged("[heartbeat] trackSessionStart(media{name=Second of two clips,") && page.Player.IsPlaying);
+
+            PlayerPage.OnMain(page.Player.TogglePlayPause);
+            Wait.Until(() => StandInLog.Lines.Skip(before).Any(l => l.StartsWith("[heartbeat] trackPause()")));
+            var since = StandInLog.Lines.Skip(before).ToList();
+            Assert.Single(since, l => l.StartsWith("[heartbeat] trackSessionEnd()"));
+            Assert.Single(since, l => l.StartsWith("[heartbeat] trackPause()"));
+        }
+
+        [Fact]
         public void PauseSeekAndStop()
         {
             using var page = new PlayerPage(app, signIn, "calvavio_vod");
@@ -249,6 +266,7 @@ namespace CalvaVio.Tests.VideoPlayer
                 var media = session.RemoteMediaClient.MediaInfo;
                 Assert.Equal(MediaInfo.StreamTypeBuffered, media.StreamType);
                 Assert.Equal("REP1", media.CustomData.GetString("pid"));
+                Assert.Equal("Stand-in Tour", media.CustomData.GetString("league"));
                 Assert.Equal("60", media.CustomData.GetString("length"));
                 Assert.Equal("false", media.CustomData.GetString("didStreamStartOnDevice"));
                 Assert.True(page.Player.IsCasting);
