@@ -175,7 +175,7 @@ namespace CalvaVio.Forms.Data.DataServices
                 }
             }
 
-            foreach (var stream in ReplayStreams)
+            foreach (var stream in ReplayStreams ?? Enumerable.Empty<VideoStream>())
             {
                 if (stream.Stream.Pid.CompareTo(pid) == 0)
                 {
