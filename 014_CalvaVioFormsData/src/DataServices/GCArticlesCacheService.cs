@@ -453,7 +453,9 @@ namespace CalvaVio.Forms.Data.DataServices
             content.Id = long.Parse(feed.Id);
             content.Thumbnail = new ImageSizedUriWithId();
             // The publish date and thumbnail come from the first post; a tagboard with no posts,
-            // or whose first post has no photos, throws here.
+            // or whose first post has no photos, is left out of the feed.
+            if (!page.Posts.Any() || page.Posts[0].Photos.Count == 0)
+                return null;
             content.PublishedDate = DateTimeOffset.FromUnixTimeSeconds(page.Posts[0].PostTime);
             content.Thumbnail.Image = new ImageSizedUri();
 
