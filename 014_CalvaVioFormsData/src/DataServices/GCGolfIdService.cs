@@ -119,6 +119,7 @@ namespace CalvaVio.Forms.Data.DataServices
                         if (!string.IsNullOrEmpty(accessToken))
                         {
                             ProcessToken(accessToken);
+                            Preferences.Set("GolfIdAccessToken", accessToken);
                         } else if (deeplink != "gcmobile://login")
                         {
                             SendErrorEvent(GolfIdErrorEnum.InvalidToken, "Invalid login deeplink & token: " + deeplink + " - " + tokenString);
@@ -264,10 +265,17 @@ namespace CalvaVio.Forms.Data.DataServices
             return "";
         }
 
-        private void GetUserInfo(string token)
+        private async void GetUserInfo(string token)
         {
-            GetGNUserInfo(token);
-            CheckGolfPassSubscription(token);
+            try
+            {
+                await Task.WhenAll(GetGNUserInfo(token), CheckGolfPassSubscription(token));
+            }
+            catch (Exception e)
+            {
+                SendErrorEvent(GolfIdErrorEnum.APIError, e.Message);
+                MessageHandler.SendErrorMessage(e);
+            }
         }
 
         async Task CheckGolfPassSubscription(string token)

@@ -1,10 +1,12 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Net.Http;
 using System.Threading.Tasks;
 using AndroidLibraries;
 using CalvaVio.Forms.Data.Analytics;
 using CalvaVio.Forms.Data.Analytics.Args;
+using CalvaVio.Forms.Data.DataServices;
 using CalvaVio.Forms.Data.Messaging;
 using CalvaVio.Tests.App;
 using Xamarin.Essentials;
@@ -59,6 +61,22 @@ namespace CalvaVio.Tests.DataJobs
             Assert.False(golfId.LoggedIn);
             Assert.Null(FormsApp.GolfUserId);
             Assert.Equal("", Preferences.Get("GolfIdAccessToken", ""));
+        }
+
+        [Fact]
+        public async Task UserSignedInByTheLoginLinkIsStillSignedInAfterARestart()
+        {
+            var golfId = FormsApp.GolfIdService;
+            golfId.Logout();
+            using var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+            var login = await browser.GetAsync(DataLayer.Config.ApiUrls.MyGolfLoginUrl);
+
+            FormsApp.HandleDeeplink(login.Headers.Location.OriginalString);
+            Wait.Until(() => golfId.LoggedIn);
+            var restarted = new GCGolfIdService(DataLayer.Config.ApiUrls);
+            restarted.StartUpChecks();
+            Wait.Until(() => restarted.LoggedIn);
+            golfId.Logout();
         }
 
         [Fact]
