@@ -107,7 +107,7 @@ namespace CalvaVio.Forms.Data.DataServices
 
         public IList<int> GetTopTourIds()
         {
-            var ids = Config.ApiUrls?.Scoring?.TourIDs;
+            var ids = Config?.ApiUrls?.Scoring?.TourIDs;
             if (ids == null) return Constants.TopTourIds;
 
             var list = new List<int>();
