@@ -52,9 +52,10 @@ namespace CalvaVio.Forms.Data.DataServices
                 // Every cached read in this class uses a four-minute expiry, so data can lag the
                 // server by up to that long.
                 var expiration = DateTimeOffset.Now.AddMinutes(4);
-                // The cache key changes only with playerLimit. Calls that differ only in sort
-                // type, scorecards or weather share one cached list.
-                var activeEvents = await CacheService.GetOrFetchObject("ActiveEventsTop" + playerLimit,
+                // The cache key changes with playerLimit, sort type, scorecards and weather, so
+                // each combination is cached separately.
+                var activeEvents = await CacheService.GetOrFetchObject("ActiveEventsTop" + playerLimit
+                    + "-" + sortType + "-" + includeScorecards + "-" + includeWeather,
                     Location.LocalMachine,
                     async () => await _scoringService.GetActiveEvents(
                         TimeZoneInfo.Local.Id, playerLimit, 0, sortType,
