@@ -12,7 +12,7 @@ namespace CalvaVio.Forms.Data.Helpers
 		{
 			// Hour / 12 is 0 for AM and 1 for PM. When both ends match, the first "tt" is dropped:
 			// "1:00 - 3:00 PM" but "11:00 AM - 1:00 PM".
-			var firstPart = (startTime.Hour / 12 == endTime.Hour / 12)
+			var firstPart = (startTime.LocalDateTime.Hour / 12 == endTime.LocalDateTime.Hour / 12)
 				? $"{startTime.LocalDateTime:h:mm} - {endTime.LocalDateTime:h:mm tt}"
 				: $"{startTime.LocalDateTime:h:mm tt} - {endTime.LocalDateTime:h:mm tt}";
 			
@@ -31,7 +31,7 @@ namespace CalvaVio.Forms.Data.Helpers
 
 			var dateTimeOffset = nullableDateTimeOffset.Value;
 			
-			return $"{dateTimeOffset:h:mm tt} {FormatTimeZoneAbbreviation(dateTimeOffset)}";
+			return $"{dateTimeOffset.LocalDateTime:h:mm tt} {FormatTimeZoneAbbreviation(dateTimeOffset)}";
 		}
 
 
