@@ -165,7 +165,7 @@ namespace CalvaVio.Forms.Data.Models
 		private static Dictionary<DateTime, List<TvScheduleEntry>> GroupByDates(
 			IList<TvScheduleEntry> entries)
 		{
-			return entries
+			return (entries ?? Enumerable.Empty<TvScheduleEntry>())
 				.OrderBy(
 					(TvScheduleEntry entry) =>
 					{
