@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using CalvaVio.Forms.Data.Caching;
 using CalvaVio.Forms.Data.Messaging;
+using CalvaVio.Forms.Data.Resources;
 using VelviVel;
 using VelviVel.Models.Responses;
 using VelviVel.Models.Responses.Common;
@@ -53,10 +54,10 @@ namespace CalvaVio.Forms.Data.DataServices
 			    {
 				    // Dropping the cached entry makes the next read rebuild the head from
 				    // BuildArticleHtmlHead.
-				    await CacheService.InvalidateObject<string>("ArticleHtmlHead", Location.LocalMachine);
+				    await CacheService.InvalidateObject<string>(Constants.ArticleHtmlHeadKey, Location.LocalMachine);
 			    }
 
-			    return await CacheService.GetOrFetchObject<string>("ArticleHtmlHead", Location.LocalMachine, () => Task.FromResult(BuildArticleHtmlHead()));
+			    return await CacheService.GetOrFetchObject<string>(Constants.ArticleHtmlHeadKey, Location.LocalMachine, () => Task.FromResult(BuildArticleHtmlHead()));
 		    }
 		    catch (Exception ex)
 		    {
@@ -81,8 +82,8 @@ namespace CalvaVio.Forms.Data.DataServices
                     {
                         // The key holds only the id, so content of different types with the same
                         // id shares one cache entry.
-                        var key = $"ContentKey-{id}";
-                        var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                        var key = $"{Constants.ContentBaseKey}-{id}";
+                        var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.ContentExpirationMinutes);
                         var article = await CacheService.GetOrFetchObject(key,
                             Location.LocalMachine,
                             async () => await _articleService.GetContent(id, true, priority), cacheExpires);
@@ -121,9 +122,9 @@ namespace CalvaVio.Forms.Data.DataServices
                 var typeKey = contentType != null ? contentType.ToString() : "all";
                 // Every parameter that changes the result is part of the key, so different pages,
                 // sizes and content types never share a cache entry.
-                string key = $"ContentFeed-{feedKey}-{typeKey}-{page}-{pageSize}";
+                string key = $"{Constants.ContentFeedKeyBase}-{feedKey}-{typeKey}-{page}-{pageSize}";
 
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.ContentFeedExpirationMinutes);
                 var feed = await CacheService.GetOrFetchObject(key,
                     Location.LocalMachine,
                     async () => await GetContents(feedKey, page, pageSize, contentType, priority, ct), cacheExpires);
@@ -146,7 +147,7 @@ namespace CalvaVio.Forms.Data.DataServices
             try
             {
                 var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
-                return await CacheService.GetOrFetchObject("HomePageLede",
+                return await CacheService.GetOrFetchObject(Constants.HomePageLedeKey,
                     Location.LocalMachine,
                     async () => await _articleService.GetHomePageLede(priority),
                     cacheExpires);
@@ -163,7 +164,7 @@ namespace CalvaVio.Forms.Data.DataServices
             try
             {
                 var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
-                return await CacheService.GetOrFetchObject("HomePageFeatured",
+                return await CacheService.GetOrFetchObject(Constants.HomePageFeaturedKey,
                     Location.LocalMachine,
                     async () => await _articleService.GetHomePageFeatured(priority), cacheExpires);
             }
@@ -179,7 +180,7 @@ namespace CalvaVio.Forms.Data.DataServices
             try
             {
                 var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
-                return await CacheService.GetOrFetchObject("HomePageSections",
+                return await CacheService.GetOrFetchObject(Constants.HomePageSectionsKey,
                     Location.LocalMachine,
                     async () => await _articleService.GetHomePageSections(priority),
                     cacheExpires);
@@ -195,8 +196,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
-                var alerts = await CacheService.GetOrFetchObject("Alerts", Location.LocalMachine,
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.AlertsExpirationMinutes);
+                var alerts = await CacheService.GetOrFetchObject(Constants.AlertsKey, Location.LocalMachine,
                     async () => await _articleService.GetAlerts(priority), cacheExpires);
 
                 var alertsList = new List<Alert>();
@@ -240,8 +241,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                const string key = "MyGolfAllGolfersWithContent";
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                const string key = Constants.MyGolfAllGolfersWithContentKey;
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.MyGolfAllGolfersWithContentExpirationMinutes);
                 var playerContents = await CacheService.GetOrFetchObject(key, Location.LocalMachine,
                     async () => await _articleService.GetGolfersHavingContent(priority), cacheExpires);
 
@@ -299,10 +300,10 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.TvScheduleExpirationMinutes);
                 // The cache key ignores limit, so a call with a different limit within four
                 // minutes gets the schedule cached for the earlier limit.
-                return await CacheService.GetOrFetchObject("TvScheduleShort",
+                return await CacheService.GetOrFetchObject(Constants.TvScheduleShortKey,
                     Location.LocalMachine,
                     async () => 
                         new TvSchedule(await _articleService.GetShortSchedule(limit, priority)),
@@ -320,10 +321,10 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.TvScheduleExpirationMinutes);
                 // The filter is applied before caching, so a cached week schedule keeps the window
                 // from when it was fetched for up to four minutes.
-                return await CacheService.GetOrFetchObject("TvScheduleWeek",
+                return await CacheService.GetOrFetchObject(Constants.TvScheduleWeekKey,
                     Location.LocalMachine,
                     async () =>
                     {
@@ -366,8 +367,8 @@ namespace CalvaVio.Forms.Data.DataServices
                     return null;
                 }
 
-                var key = $"FeaturedShedule-{eventId}";
-                var cacheExpires = DateTimeOffset.Now.AddMinutes(4);
+                var key = $"{Constants.FeaturedSheduleKey}-{eventId}";
+                var cacheExpires = DateTimeOffset.Now.AddMinutes(Constants.FeaturedSchedulesExpirationMinutes);
                 var schedule = await CacheService.GetOrFetchObject(key,
                     Location.LocalMachine,
                     async () =>

@@ -1,5 +1,6 @@
 using CalvaVio.Forms.Data.Models;
 using CalvaVio.Forms.Data.Messaging;
+using CalvaVio.Forms.Data.Resources;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -37,7 +38,7 @@ namespace CalvaVio.Forms.Data.DataServices
             {
                 _loggedIn = value;
                 LoginChangeEvent?.Invoke(_loggedIn);
-                Preferences.Set("GolfIdPreviousUserKey", !value);
+                Preferences.Set(Constants.GolfIdPreviousUserKey, !value);
                 SendErrorEvent(value ? GolfIdErrorEnum.Success : GolfIdErrorEnum.LoggedOut);
             }
         }
@@ -69,7 +70,7 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var initialToken = Preferences.Get("GolfIdAccessToken", "");
+                var initialToken = Preferences.Get(Constants.GolfIdAccessToken, "");
                 if (!string.IsNullOrEmpty(initialToken))
                 {
                     ProcessToken(initialToken);
@@ -99,8 +100,8 @@ namespace CalvaVio.Forms.Data.DataServices
             StartAuthSession(LogoutUrl);
             GolfIdUser = null;
             LoggedIn = false;
-            Preferences.Remove("GolfIdAccessToken");
-            Preferences.Remove("GolfIdRefreshToken");
+            Preferences.Remove(Constants.GolfIdAccessToken);
+            Preferences.Remove(Constants.GolfIdRefreshToken);
         }
 
         public void HandleLoginDeepLink(string deeplink)
@@ -114,12 +115,12 @@ namespace CalvaVio.Forms.Data.DataServices
                         var (accessToken, refreshToken) = GetTokens(tokenString);
                         if (!string.IsNullOrEmpty(refreshToken))
                         {
-                            Preferences.Set("GolfIdRefreshToken", refreshToken);
+                            Preferences.Set(Constants.GolfIdRefreshToken, refreshToken);
                         }
                         if (!string.IsNullOrEmpty(accessToken))
                         {
                             ProcessToken(accessToken);
-                            Preferences.Set("GolfIdAccessToken", accessToken);
+                            Preferences.Set(Constants.GolfIdAccessToken, accessToken);
                         } else if (deeplink != "gcmobile://login")
                         {
                             SendErrorEvent(GolfIdErrorEnum.InvalidToken, "Invalid login deeplink & token: " + deeplink + " - " + tokenString);
@@ -172,10 +173,10 @@ namespace CalvaVio.Forms.Data.DataServices
                         return;
                     }
                     ProcessToken(accessToken);
-                    Preferences.Set("GolfIdAccessToken", accessToken);
+                    Preferences.Set(Constants.GolfIdAccessToken, accessToken);
                     if (!string.IsNullOrEmpty(refeshToken))
                     {
-                        Preferences.Set("GolfIdRefreshToken", refeshToken);
+                        Preferences.Set(Constants.GolfIdRefreshToken, refeshToken);
                     }
                 }
             }

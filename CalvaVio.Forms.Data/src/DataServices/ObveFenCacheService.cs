@@ -8,6 +8,7 @@ using CalvaVio.Forms.Data.Caching;
 using CalvaVio.Forms.Data.Helpers;
 using CalvaVio.Forms.Data.Messaging;
 using CalvaVio.Forms.Data.Models;
+using CalvaVio.Forms.Data.Resources;
 using BelveTec;
 using BelveTec.Models.App;
 using TELRATEC.Scoring.Common.Contracts;
@@ -51,10 +52,10 @@ namespace CalvaVio.Forms.Data.DataServices
             {
                 // Every cached read in this class uses a four-minute expiry, so data can lag the
                 // server by up to that long.
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.ActiveEventsTopExpirationMinutes);
                 // The cache key changes with playerLimit, sort type, scorecards and weather, so
                 // each combination is cached separately.
-                var activeEvents = await CacheService.GetOrFetchObject("ActiveEventsTop" + playerLimit
+                var activeEvents = await CacheService.GetOrFetchObject(Constants.ActiveEventsTopKey + playerLimit
                     + "-" + sortType + "-" + includeScorecards + "-" + includeWeather,
                     Location.LocalMachine,
                     async () => await _scoringService.GetActiveEvents(
@@ -94,8 +95,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
-                return await CacheService.GetOrFetchObject("MajorsAndSpecialEvents",
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.MajorsAndSpecialEventsExpirationMinutes);
+                return await CacheService.GetOrFetchObject(Constants.MajorsAndSpecialEventsKey,
                     Location.LocalMachine,
                     async () => await _scoringService.GetMajorsAndSpecialEvents(priority), expiration);
             }
@@ -111,8 +112,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
-                var teeTimes = await CacheService.GetOrFetchObject("TeeTimes" + golfEvent.EventDetails.Id, Location.LocalMachine,
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.EventTeeTimeExpirationMinutes);
+                var teeTimes = await CacheService.GetOrFetchObject(Constants.EventTeeTimeKey + golfEvent.EventDetails.Id, Location.LocalMachine,
                     async () =>
                     {
                         var fullTeeTimes = await _scoringService.GetEventTeeTimes(golfEvent.EventDetails.Id,
@@ -155,8 +156,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
-                var topTours = await CacheService.GetOrFetchObject("ToursTop",
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.TopToursExpirationMinutes);
+                var topTours = await CacheService.GetOrFetchObject(Constants.ToursTopKey,
                     Location.LocalMachine,
                     async () =>
                     {
@@ -188,8 +189,8 @@ namespace CalvaVio.Forms.Data.DataServices
                 var tourYear = year ?? DateTime.Now.Year;
                 // Builds keys such as "TourEvents - 7 - " followed by the year, so each tour and
                 // year is cached separately.
-                var cacheKey = $"{"TourEvents"} - {tourId} - {tourYear}";
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
+                var cacheKey = $"{Constants.TourEventsKey} - {tourId} - {tourYear}";
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.TourEventsExpirationMinutes);
                 var tourEvents = await CacheService.GetOrFetchObject(cacheKey, Location.LocalMachine,
                     async () => await _scoringService.GetTourEvents(tourId, tourYear, TimeZoneInfo.Local.Id,
                         int.MaxValue, 3, priority),
@@ -208,8 +209,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var cacheKey = $"{"TourAirTimes"} - {tourId}";
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
+                var cacheKey = $"{Constants.TourAirTimesKey} - {tourId}";
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.TourAirTimesExpirationMinutes);
                 var airTimes = await CacheService.GetOrFetchObject(cacheKey,
                     Location.LocalMachine,
                     async () => await _scoringService.GetLocalAirTimesByDate(tourId,
@@ -230,7 +231,7 @@ namespace CalvaVio.Forms.Data.DataServices
             {
                 // Kept in secure storage with no expiry. When nothing has been saved yet, an empty
                 // list is returned, never null.
-                var favoriteGolfers = await CacheService.GetOrFetchObject("FavoriteGolfers",
+                var favoriteGolfers = await CacheService.GetOrFetchObject(Constants.FavoriteGolfersKey,
                     Location.Secure, async () => await Task.FromResult(new List<uint>()));
                 return favoriteGolfers;
             }
@@ -323,8 +324,8 @@ namespace CalvaVio.Forms.Data.DataServices
         {
             try
             {
-                var expiration = DateTimeOffset.Now.AddMinutes(4);
-                var allTours = await CacheService.GetOrFetchObject("ToursAll", Location.LocalMachine,
+                var expiration = DateTimeOffset.Now.AddMinutes(Constants.AllToursExpirationMinutes);
+                var allTours = await CacheService.GetOrFetchObject(Constants.ToursAllKey, Location.LocalMachine,
                     async () => await _scoringService.GetTours(priority), expiration);
                 return allTours;
             }
