@@ -13,7 +13,7 @@ namespace AccessEnablerXamarin
 		{
 			get
 			{
-				AccessEnablerSDK ret = TTS.Value;
+				AccessEnablerSDK ret = Implementation.Value;
 				if (ret == null)
 				{
 					// A null instance reaches callers as NotImplementedException rather than null.
@@ -26,7 +26,7 @@ namespace AccessEnablerXamarin
 		/// With PublicationOnly, racing threads may each create an instance, but all of them
 		/// observe the single one that is published.
 		/// </summary>
-		static Lazy<AccessEnablerSDK> TTS = new Lazy<AccessEnablerSDK>(() => CreateInstance(),
+		static Lazy<AccessEnablerSDK> Implementation = new Lazy<AccessEnablerSDK>(() => CreateInstance(),
 			System.Threading.LazyThreadSafetyMode.PublicationOnly);
 
         private static AccessEnablerSDK CreateInstance()

@@ -318,12 +318,12 @@ namespace CalvaVio.Forms.Data.DataServices
             }
             var client = CreateGNAuthClient(token);
             var response = await client.GetAsync("rest/Customers/" + GolfIdUser.Username);
-            var produts = await response.Content.ReadAsStringAsync();
+            var userInfoResponse = await response.Content.ReadAsStringAsync();
             if (response.IsSuccessStatusCode)
             {
-                if (!string.IsNullOrEmpty(produts))
+                if (!string.IsNullOrEmpty(userInfoResponse))
                     {
-                    var userProfileJson = JsonConvert.DeserializeObject<GnUserInfo>(produts);
+                    var userProfileJson = JsonConvert.DeserializeObject<GnUserInfo>(userInfoResponse);
 
                     if (userProfileJson != null)
                     {
@@ -334,21 +334,21 @@ namespace CalvaVio.Forms.Data.DataServices
                         }
                         else
                         {
-                            SendErrorEvent(GolfIdErrorEnum.APIError, "No GUID from GN Auth API for GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + produts);
+                            SendErrorEvent(GolfIdErrorEnum.APIError, "No GUID from GN Auth API for GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + userInfoResponse);
                         }
                     }
                     else
                     {
-                        SendErrorEvent(GolfIdErrorEnum.APIError, "Could not deserialize the response from GN Auth API for GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + produts);
+                        SendErrorEvent(GolfIdErrorEnum.APIError, "Could not deserialize the response from GN Auth API for GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + userInfoResponse);
                     }
                 } else
                 {
-                    SendErrorEvent(GolfIdErrorEnum.APIError, "Invalid response during GN Auth API GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + produts);
+                    SendErrorEvent(GolfIdErrorEnum.APIError, "Invalid response during GN Auth API GUID retrival -> User: " + GolfIdUser?.Username + " Response: " + userInfoResponse);
                 }
             }
             else
             {
-                SendErrorEvent(GolfIdErrorEnum.APIError, "Unsucessful GN Auth API GUID retrival -> User: " + GolfIdUser?.Username + " Response Code: " + response.StatusCode + " Response: " + produts);
+                SendErrorEvent(GolfIdErrorEnum.APIError, "Unsucessful GN Auth API GUID retrival -> User: " + GolfIdUser?.Username + " Response Code: " + response.StatusCode + " Response: " + userInfoResponse);
             }
         }
 
