@@ -178,16 +178,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                     FennoniaVideoAnalytics?.ReportPlaybackEnded();
                     FennoniaVideoAnalytics?.Release();
 
-                    if (HeartbeatTracker != null)
-                    {
-                        HeartbeatTracker.TrackSessionEnd();
-                        HeartbeatTracker.Dispose();
-                    }
-
-                    if (HeartbeatDelegate != null)
-                    {
-                        HeartbeatDelegate.Dispose();
-                    }
+                    StopTracking();
 
                     RemoveObservers();
 
@@ -204,17 +195,6 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
                     }
 
                     MainActivity.Instance.DidConnectToDevice -= Instance_DidConnectToDevice;
-
-                    if (MoatTracker != null)
-                    {
-                        // stopTracking is invoked through JNI on the tracker's Java handle,
-                        // bypassing the binding, before the managed wrapper is disposed.
-                        IntPtr c = JNIEnv.FindClass("com/moat/analytics/mobile/nby/PTTrackerManager");
-                        IntPtr mid = JNIEnv.GetMethodID(c, "stopTracking", "()V");
-                        JNIEnv.CallVoidMethod(MoatTracker.Handle, mid);
-
-                        MoatTracker.Dispose();
-                    }
 
                     MessagingCenter.Unsubscribe<App, AppState>(this, "AppLifecycle");
                     MessagingCenter.Unsubscribe<VideoPageModel, string>(this, "VideoLifecycle");
@@ -364,22 +344,7 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			if (NativePlayer == null) return;
 
 			RemoveObservers();
-			if (HeartbeatTracker != null)
-			{
-				HeartbeatTracker.TrackSessionEnd();
-				HeartbeatTracker.Dispose();
-				HeartbeatTracker = null;
-			}
-			HeartbeatDelegate?.Dispose();
-			HeartbeatDelegate = null;
-			if (MoatTracker != null)
-			{
-				IntPtr moatClass = JNIEnv.FindClass("com/moat/analytics/mobile/nby/PTTrackerManager");
-				IntPtr stopMethod = JNIEnv.GetMethodID(moatClass, "stopTracking", "()V");
-				JNIEnv.CallVoidMethod(MoatTracker.Handle, stopMethod);
-				MoatTracker.Dispose();
-				MoatTracker = null;
-			}
+			StopTracking();
 
 			var config = new MediaHeartbeatConfig();
 			config.TrackingServer = "analytics.hb.example";
@@ -427,6 +392,38 @@ namespace CalvaVio.Forms.Droid.VideoPlayer
 			var moatTracker = MoatFactory.Create().CreateCustomTracker(new PTMoatPlugin(App.Config.Analytics.MoatPartnerCode, NativePlayer));
 			MoatTracker = moatTracker.JavaCast<IPTTrackerManager>();
 		}
+
+        /// <summary>
+        /// Ends the heartbeat session and Moat tracking of the loaded content and disposes their
+        /// trackers; a later load makes new ones.
+        /// </summary>
+        private void StopTracking()
+        {
+            if (HeartbeatTracker != null)
+            {
+                HeartbeatTracker.TrackSessionEnd();
+                HeartbeatTracker.Dispose();
+                HeartbeatTracker = null;
+            }
+
+            if (HeartbeatDelegate != null)
+            {
+                HeartbeatDelegate.Dispose();
+                HeartbeatDelegate = null;
+            }
+
+            if (MoatTracker != null)
+            {
+                // stopTracking is invoked through JNI on the tracker's Java handle,
+                // bypassing the binding, before the managed wrapper is disposed.
+                IntPtr c = JNIEnv.FindClass("com/moat/analytics/mobile/nby/PTTrackerManager");
+                IntPtr mid = JNIEnv.GetMethodID(c, "stopTracking", "()V");
+                JNIEnv.CallVoidMethod(MoatTracker.Handle, mid);
+
+                MoatTracker.Dispose();
+                MoatTracker = null;
+            }
+        }
 
         private void RemoveObservers()
         {
