@@ -108,15 +108,15 @@ namespace TheTakeAPI.Models
     public class CompProductImage
     {
         [JsonProperty(PropertyName = "50pxCompLink")]
-        public Uri The500PxCompLink { get; set; }
+        public Uri The50PxCompLink { get; set; }
 
         [JsonProperty(PropertyName = "125pxCompLink")]
-        public Uri The250PxCompLink { get; set; }
-
-        [JsonProperty(PropertyName = "250pxCompLink")]
         public Uri The125PxCompLink { get; set; }
 
+        [JsonProperty(PropertyName = "250pxCompLink")]
+        public Uri The250PxCompLink { get; set; }
+
         [JsonProperty(PropertyName = "500pxCompLink")]
-        public Uri The50PxCompLink { get; set; }
+        public Uri The500PxCompLink { get; set; }
     }
 }

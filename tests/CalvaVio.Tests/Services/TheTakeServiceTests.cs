@@ -24,6 +24,9 @@ namespace CalvaVio.Tests.Services
             Assert.Equal(new long[] { 90001, 90002 }, products.Select(p => p.ProductId));
             Assert.Equal("Ada Birdie", products[0].CharacterName);
             Assert.Equal("Polos", products[0].TertiaryCategoryName);
+            var compImage = products[0].CompProducts.Single().CompProductImage;
+            Assert.EndsWith("_50.png", compImage.The50PxCompLink.AbsolutePath);
+            Assert.EndsWith("_500.png", compImage.The500PxCompLink.AbsolutePath);
         }
     }
 }
