@@ -574,13 +574,13 @@ namespace BelveTec
 
 		async Task<TELRATEC.Scoring.Common.Models.Leaderboard> GetFilteredServiceLeaderboard(TELRATEC.Scoring.Common.Models.GolfEvent golfEvent, int playerLimit = int.MaxValue, int delay = 0, bool includePlayOffs = true, bool includeAllWeather = true, bool includeScoreCards = true, Priority priority = Priority.Explicit)
 		{
-			var golfersCount = golfEvent.Leaderboard?.Golfers?.Count;
+			var golfersCount = golfEvent.Leaderboard != null ? golfEvent.Leaderboard.Golfers?.Count ?? 0 : (int?)null;
 			var scorecardsCount = golfEvent.Leaderboard?.Scorecards?.Count;
 
-			// A fresh leaderboard is fetched only when players are wanted and the embedded one is
-			// known to be empty, or scorecards were asked for and are known to be empty. A null
-			// leaderboard, or a null golfer or scorecard list, makes the count null, so "<= 0" is
-			// false and the embedded leaderboard is kept as it is.
+			// A fresh leaderboard is fetched only when players are wanted and the embedded one has
+			// no golfers (an empty or null list), or scorecards were asked for and are known to be
+			// empty. A null leaderboard, or a null scorecard list, makes the count null, so "<= 0"
+			// is false and the embedded leaderboard is kept as it is.
 			var serviceLeaderboard = playerLimit > 0 && (golfersCount <= 0 || includeScoreCards && scorecardsCount <= 0) ? await GetServiceLeaderboard(golfEvent.Key, delay, includePlayOffs, includeAllWeather, includeScoreCards, priority) : golfEvent.Leaderboard;
 
 			// A null leaderboard passes through unchanged. When the limit is at least the golfer
