@@ -653,10 +653,8 @@ namespace BelveTec
 		/// </summary>
 		static void SaveApiTimeZones(string platform = null, Priority priority = Priority.Explicit)
 		{
-			// The platform argument is ignored. Every platform looks up the IANA id, which on
-			// Windows needs runtime support for IANA ids or it throws TimeZoneNotFoundException,
-			// and that is rethrown from the constructor.
-			EasternTimeZone = TimeZoneInfo.FindSystemTimeZoneById("America/New_York");
+			// Windows (UWP) looks up the Windows id; every other platform the IANA id.
+			EasternTimeZone = TimeZoneInfo.FindSystemTimeZoneById(platform == "UWP" ? "Eastern Standard Time" : "America/New_York");
 			UniversalTimeZone = TimeZoneInfo.Utc;
 		}
 
